@@ -1,0 +1,5 @@
+using Behave.Runtime;
+
+public partial class BLBehaviourLibrary : IBehaveAsset
+{
+}
