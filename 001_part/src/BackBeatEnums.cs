@@ -58,7 +58,7 @@ public enum PunchID
 
 public enum Punch2Id
 {
-	simple,
+	normal,
 	weapon,
 }
 
@@ -136,7 +136,60 @@ public enum EnemyFlagIDS
 	isClimbingOff,
 	isAttached,
 	shouldThrowBack,
-	isAtJumpOnRange
+	isAtJumpOnRange,
+	// Own slots for the names below that no slot above means.
+	isChargeAttack, isDead, isOnShakeOffFreeze, isOnShakeOff, isOnKnockDown, isDeadCoroutine, isInTantrum, isKeepingDistance, canFollow, isAtDoor,
+	isActive, awaitPlayer, awaitEnemy, hasNeckWeakPoint, hasFrontWeakPoint, hasBackWeakPoint, climbingOn, shortRange, mediumRange, longRange,
+	shortAttackReady, longAttackReady, trippleAttackReady, killAnimationIsPlaying, judeIsCutScene, isEnabled,
+	isAlive, headRenderEnable, moveHandlle, renderOn, grabStab, extendedStab, climbedRangeTrigger, additionalStabClimbOff, shaky,
+	holdFromCollision, gliding, hasConstroledCapsCol
+}
+
+// The other names the enemy scripts index EnemyStatus.Flags with: each is the EnemyFlagIDS slot
+// of the same meaning, so a flag written under one name is read under the other.
+public enum EnemyStatusFlags
+{
+	PREPARE_TO_CHARGE = (int)EnemyFlagIDS.isPreparedToCharge, PREPARE_ATTACK = (int)EnemyFlagIDS.isPreparedToChargeActivated, PREPARE_TO_PUNCH = (int)EnemyFlagIDS.isPreparedToPunch,
+	CHARGE_ATTACK = (int)EnemyFlagIDS.isChargeAttack, FOLLOW = (int)EnemyFlagIDS.isFollowing, ON_PUNCH = (int)EnemyFlagIDS.isAfterChargeStun, STAB_DELAY = (int)EnemyFlagIDS.isIn3StabStun,
+	TEST_PUNCH = (int)EnemyFlagIDS.canPunche1, TEST_KICK = (int)EnemyFlagIDS.canPunche2, TEST_3RDPUNCH = (int)EnemyFlagIDS.canPunche3,
+	TEST_PUNCH1 = (int)EnemyFlagIDS.isPunch1CoolDownOff, TEST_PUNCH2 = (int)EnemyFlagIDS.isPunch2CoolDownOff, TEST_PUNCH3 = (int)EnemyFlagIDS.isPunch3CoolDownOff,
+	PUNCH1_HIT = (int)EnemyFlagIDS.isPunched1, PUNCH2_HIT = (int)EnemyFlagIDS.isPunched2, PUNCH3_HIT = (int)EnemyFlagIDS.isPunched3,
+	PLAYER_IN_RANGE = (int)EnemyFlagIDS.isAtRange, ON_STAB = (int)EnemyFlagIDS.isStabed, THROW_BACK = (int)EnemyFlagIDS.canThrowOff, PLAYER_ATTACHED = (int)EnemyFlagIDS.isAttached, ATTACK = (int)EnemyFlagIDS.isInAttack,
+	DEAD = (int)EnemyFlagIDS.isDead, DEAD_COROUTINE = (int)EnemyFlagIDS.isDeadCoroutine, ON_SHAKE_OFF_FREEZE = (int)EnemyFlagIDS.isOnShakeOffFreeze, ON_SHAKE_OFF = (int)EnemyFlagIDS.isOnShakeOff,
+	ON_KNOCK_DOWN = (int)EnemyFlagIDS.isOnKnockDown, TANTRUM = (int)EnemyFlagIDS.isInTantrum, KEEP_DISTANCE = (int)EnemyFlagIDS.isKeepingDistance, CAN_FOLLOW = (int)EnemyFlagIDS.canFollow, AT_DOOR = (int)EnemyFlagIDS.isAtDoor
+}
+
+public enum EnemyFlagsID
+{
+	hasSpawned = (int)EnemyFlagIDS.isSpawned, canMove = (int)EnemyFlagIDS.isMoving, stabTriggerIsStabed = (int)EnemyFlagIDS.isStabed, isStuned = (int)EnemyFlagIDS.isStunned,
+	gassThrowBack = (int)EnemyFlagIDS.canThrowOff, gassThrowBackAfter = (int)EnemyFlagIDS.shouldThrowBack, readyToStab = (int)EnemyFlagIDS.isAtStabRange, readyToGrab = (int)EnemyFlagIDS.isAtGrabRange,
+	meleeAttackReady = (int)EnemyFlagIDS.isInMeleeAttackRange, meleeAttackIsOn = (int)EnemyFlagIDS.isInAttack, stunAttackReady = (int)EnemyFlagIDS.isStunCoolDownOff, hitWall = (int)EnemyFlagIDS.isAnyCollisionChargeStop,
+	isDead = (int)EnemyFlagIDS.isDead, isActive = (int)EnemyFlagIDS.isActive, awaitPlayer = (int)EnemyFlagIDS.awaitPlayer, awaitEnemy = (int)EnemyFlagIDS.awaitEnemy, climbingOn = (int)EnemyFlagIDS.climbingOn,
+	hasNeckWeakPoint = (int)EnemyFlagIDS.hasNeckWeakPoint, hasFrontWeakPoint = (int)EnemyFlagIDS.hasFrontWeakPoint, hasBackWeakPoint = (int)EnemyFlagIDS.hasBackWeakPoint,
+	shortRange = (int)EnemyFlagIDS.shortRange, mediumRange = (int)EnemyFlagIDS.mediumRange, longRange = (int)EnemyFlagIDS.longRange, shortAttackReady = (int)EnemyFlagIDS.shortAttackReady,
+	longAttackReady = (int)EnemyFlagIDS.longAttackReady, trippleAttackReady = (int)EnemyFlagIDS.trippleAttackReady, killAnimationIsPlaying = (int)EnemyFlagIDS.killAnimationIsPlaying,
+	judeIsCutScene = (int)EnemyFlagIDS.judeIsCutScene, isEnabled = (int)EnemyFlagIDS.isEnabled
+}
+
+public enum EnemyFlags
+{
+	isSpawned = (int)EnemyFlagIDS.isSpawned, hasHead = (int)EnemyFlagIDS.isHeadOn, isMoving = (int)EnemyFlagIDS.isMoving, isGrabed = (int)EnemyFlagIDS.isGrabed, charging = (int)EnemyFlagIDS.isChargeAttack,
+	getPlayerParent = (int)EnemyFlagIDS.isAttached, grabOn = (int)EnemyFlagIDS.isAttached, spawnTurnTrigger = (int)EnemyFlagIDS.isTurnTriggerEntered,
+	isAlive = (int)EnemyFlagIDS.isAlive, headRenderEnable = (int)EnemyFlagIDS.headRenderEnable, moveHandlle = (int)EnemyFlagIDS.moveHandlle, renderOn = (int)EnemyFlagIDS.renderOn, grabStab = (int)EnemyFlagIDS.grabStab,
+	extendedStab = (int)EnemyFlagIDS.extendedStab, climbedRangeTrigger = (int)EnemyFlagIDS.climbedRangeTrigger, additionalStabClimbOff = (int)EnemyFlagIDS.additionalStabClimbOff, shaky = (int)EnemyFlagIDS.shaky
+}
+
+// Indexed with no cast, so these are int constants.
+public static class NPFlag
+{
+	public const int inspection = (int)EnemyFlagIDS.isGrabed, climbingAnim = (int)EnemyFlagIDS.isClimbingOff, onAir = (int)EnemyFlagIDS.isStuckOn, attack = (int)EnemyFlagIDS.isInAttack,
+		navigation = (int)EnemyFlagIDS.isAtGrabRange, jump1over2 = (int)EnemyFlagIDS.isAtJumpOnRange, gliding = (int)EnemyFlagIDS.gliding,
+		holdFromCollision = (int)EnemyFlagIDS.holdFromCollision, hasConstroledCapsCol = (int)EnemyFlagIDS.hasConstroledCapsCol;
+}
+
+public static class AIFlag
+{
+	public const int bCharging = (int)EnemyFlagIDS.isChargeAttack, bIsBeingHeld = (int)EnemyFlagIDS.isGrabed;
 }
 public enum TerrainType
 {
@@ -156,7 +209,7 @@ public enum EnemyTriggerTypeID
 	none,
 	grab,
 	stab,
-	meleeAttack
+	meleeAttack, stunAttackReady
 }
 
 public enum GroundType 
@@ -311,7 +364,7 @@ public enum TriggerID
 
 public enum AxisID
 {
-	X,Y,Z,
+	X,Y,Z, xPositive, xNegative, zPositive,
 }
 
 public enum SideID

@@ -93,7 +93,7 @@ public class EnemyAttack : MonoBehaviour {
 							_enemyStatus.GetCurrentDirection() == Vector3.zero) {
 							_enemyStatus.StartRotateAnimation();
 						}
-						_enemyStatus.EnemyRotate();
+						_enemyStatus.EnemyRotate(false);
 					}
 				} else if (_enemyStatus.Flags[(int)EnemyStatusFlags.PREPARE_ATTACK] &&
 						 	!_enemyStatus.Flags[(int)EnemyStatusFlags.PREPARE_TO_CHARGE]
@@ -120,7 +120,7 @@ public class EnemyAttack : MonoBehaviour {
 							_enemyStatus.GetCurrentDirection() == Vector3.zero) {
 							_enemyStatus.StartRotateAnimation();
 						}
-						_enemyStatus.EnemyRotate();
+						_enemyStatus.EnemyRotate(false);
 					}
 				} else if (_enemyStatus.Flags[(int)EnemyStatusFlags.PREPARE_ATTACK] &&
 						 	!_enemyStatus.Flags[(int)EnemyStatusFlags.PREPARE_TO_CHARGE]

@@ -55,7 +55,7 @@ public class EnemyRangeTrigger : MonoBehaviour
             // Leaving the stab zone clears the stab-hit flag and stops a pending throw-back.
             _enemyStatus.Flags[(int)EnemyFlagsID.stabTriggerIsStabed] = false;
             _enemyStatus.StopThrowBack();
-            _enemyStatus.StabDelayRunning();
+            _enemyStatus.StopStabDelay();
         }
         else if (TriggerType == EnemyTriggerTypeID.meleeAttack)
             _enemyStatus.Flags[(int)EnemyFlagsID.meleeAttackReady] = false;

@@ -209,8 +209,8 @@ public class EnemySpawn : MonoBehaviour
             _enemyStatus.Flags[(int)EnemyFlagsID.isActive] = true;
 			_enemyStatus.Flags[(int)EnemyFlagsID.isEnabled] = false;
             //stop all coroutinse
-            StopCoroutine("ShakeOff");
-            StopCoroutine("Stun");
+            _enemyStatus.StopShakeOff();
+            GetComponent<EnemyStab>().StopCoroutine("Stun");
             //reset stabhit
             _enemyStatus.ResetPunched();
             //RW
@@ -223,8 +223,8 @@ public class EnemySpawn : MonoBehaviour
 			_enemyStatus.Flags[(int)EnemyFlagsID.isActive] = true;
 
             //stop all coroutinse
-            StopCoroutine("ShakeOff");
-            StopCoroutine("Stun");
+            _enemyStatus.StopShakeOff();
+            GetComponent<EnemyStab>().StopCoroutine("Stun");
             //reset charge
             _enemyStatus.SetChargeInit(false);
             //reset stabhit
@@ -261,8 +261,8 @@ public class EnemySpawn : MonoBehaviour
             _enemyStatus.Flags[(int)EnemyFlagsID.climbingOn] = false;
 			
             //stop all coroutinse
-            StopCoroutine("ShakeOff");
-            StopCoroutine("Stun");
+            _enemyStatus.StopShakeOff();
+            GetComponent<EnemyStab>().StopCoroutine("Stun");
             //reset charge
             _enemyStatus.SetChargeInit(false);
             //reset stabhit

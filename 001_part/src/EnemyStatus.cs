@@ -4,15 +4,6 @@ using System.Collections.Generic;
 using UnityEngine;
 #pragma warning disable 0168
 
-public enum EnemyTypeID
-{
-	none,
-   jude,
-   rebeca,
-   veltetra,
-	synelia
-};
-
 /// <summary>
 /// Hub that every enemy helper (movement, attack, grab, stab, health, spawn, actions) is wired to
 /// in Awake; the rest of the class mostly forwards to those helpers, and it also keeps the state
@@ -92,9 +83,9 @@ public class EnemyStatus : MonoBehaviour
    void Awake () 
    {
 		#region Flags
-		// Fixed size of 54; every EnemyFlags value cast to int must stay below this, or the index
+		// Fixed size of 92; every EnemyFlags value cast to int must stay below this, or the index
 		// lookups throw.
-		Flags = new bool[54];
+		Flags = new bool[92];
 		for(int i = 0; i < Flags.Length; i++)
 		{
 			Flags[i] = false;

@@ -45,8 +45,8 @@ public class TerrainManagerCutScene : MonoBehaviour {
 	}
 	
 	public void enableWorld(){
-		// Expects TerrainMovement two levels above the camera in the hierarchy.
-		landscapeWorldCamera.transform.parent.parent.GetComponent<TerrainMovement>().enableScript();
+		// Expects TerrainHellMovement two levels above the camera in the hierarchy.
+		landscapeWorldCamera.transform.parent.parent.GetComponent<TerrainHellMovement>().enableScript();
 		
 		currentTerrain = TerrainType.world;
 		

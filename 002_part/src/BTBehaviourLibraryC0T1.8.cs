@@ -564,7 +564,6 @@ public partial class BTBehaviourLibraryC0T1 : Tree
     }
 
     // CompositeNodeType: 42, SubtreeIndex: 0, NodeIndex:5
-    int idx5 = 0;
     /// <summary>
     /// Sequence over Tick1, Tick0 and Tick42, in that order. idx5 is the index of the child that
     /// runs next. Only one child is ticked per call, so even when every child succeeds at once the
@@ -640,7 +639,6 @@ public partial class BTBehaviourLibraryC0T1 : Tree
     }
 
     // CompositeNodeType: 42, SubtreeIndex: 0, NodeIndex:6
-    int idx6 = 0;
     /// <summary>
     /// Two-step sequence, Tick2 then Tick3. It follows the same per-tick rules as Tick5: Running
     /// after the first success, then Success on the next tick if Tick3 also succeeds.
@@ -698,7 +696,6 @@ public partial class BTBehaviourLibraryC0T1 : Tree
     }
 
     // SubtreeIndex: 0, NodeIndex:7
-    int idx7 = 0;
     /// <summary>
     /// Selector over six children, tried in the order Tick6, Tick10, Tick61, Tick38, Tick37, Tick5.
     /// It is the mirror of the sequences: a failure moves to the next child and the first success
@@ -870,7 +867,6 @@ public partial class BTBehaviourLibraryC0T1 : Tree
     }
 
     // CompositeNodeType: 42, SubtreeIndex: 0, NodeIndex:10
-    int idx10 = 0;
     /// <summary>
     /// Two-step sequence, Tick8 then Tick9. It takes at least two ticks to succeed and fails as
     /// soon as either child fails.

@@ -1,4 +1,5 @@
 using Behave.Runtime;
+using BT_BEHAVIOUR_LIBRARY = BLBehaviourLibrary.ActionType;
 
 // ------------------------------------------------------------------
 // This file is auto-generated. All manual changes will be lost!

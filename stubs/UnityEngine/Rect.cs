@@ -1,0 +1,16 @@
+// Stand-in for the Unity engine: Rect, a screen rectangle (GUI coordinates).
+namespace UnityEngine
+{
+    public struct Rect
+    {
+        public float x, y, width, height;
+
+        public Rect(float x, float y, float width, float height) { this.x = x; this.y = y; this.width = width; this.height = height; }
+
+        // Left and top edges inside, right and bottom edges outside, as in Unity.
+        public bool Contains(Vector2 point)
+        {
+            return point.x >= x && point.x < x + width && point.y >= y && point.y < y + height;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the Unity engine: Time, advanced by the frame loop (Engine.Frame).
+namespace UnityEngine
+{
+	public static class Time
+	{
+		public static float time { get; internal set; }
+		public static float deltaTime { get; internal set; }
+		public static float fixedDeltaTime { get; set; } = 0.02f;
+		public static float timeScale { get; set; } = 1f;
+	}
+}
