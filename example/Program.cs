@@ -1,0 +1,142 @@
+// The start. The engine and the scene files are not here, so this does the engine's part and no more: it creates
+// the objects that a scene would hold with the game's own scripts on them, feeds the player's input, runs the
+// frame loop of the engine stand-in and prints what the game's scripts did.
+using System;
+using System.Linq;
+using System.Reflection;
+using Behave.Runtime;
+using UnityEngine;
+
+static class Program
+{
+	static void Main()
+	{
+		// The first scene: the intro splash.
+		Engine.Reset();
+		Scene("Intro").AddComponent<IntroScript>().gameObject.active = true;
+		Engine.Run(10f, 1f / 60f, () => Application.levelsAsked.Count > 0);
+		Console.WriteLine("Intro asks for level \"" + Application.loadedLevelName + "\" at " + Time.time.ToString("0.00") + " s");
+
+		// A fight on the train: the player and the four enemies, as the scene holds them.
+		Engine.Reset();
+		GameObject player = Player();
+		var enemies = new[] { EnemyTypeID.jude, EnemyTypeID.veltetra, EnemyTypeID.rebeca, EnemyTypeID.synelia }
+			.Select((type, i) => Enemy(type, new Vector3(i * 3f - 4.5f, 0, 4f))).ToArray();
+		Load(player);
+		foreach (var e in enemies) Load(e);
+		PlayerStatus status = player.GetComponent<PlayerStatus>();
+		status.GrabEvent += down => Console.WriteLine("  event: grab " + (down ? "down" : "up"));
+		status.StabEvent += () => Console.WriteLine("  event: stab");
+		status.TakeDamageEvent += enemy => Console.WriteLine("  event: damage from " + enemy);
+		bool dead = false;
+		status.PlayerDeathEvent += enemy => { dead = true; Console.WriteLine("  event: killed by " + enemy); };
+		FieldInfo health = typeof(PlayerStatus).GetField("_health", BindingFlags.Instance | BindingFlags.NonPublic);
+		var lastFlags = enemies.Select(e => (bool[])e.GetComponent<EnemyStatus>().Flags.Clone()).ToArray();
+		FieldInfo treeField = typeof(BTImplementation).GetField("_thisTree", BindingFlags.Instance | BindingFlags.NonPublic);
+
+		for (int second = 1; second <= 12 && !dead; second++)
+		{
+			// Walk toward Jude for four seconds, then hold Grab and stab once a second.
+			Input.SetAxis("Vertical", second <= 4 ? 1f : 0f);
+			Input.Set("Grab", second > 4);
+			player.GetComponent<CharacterController>().Move((enemies[0].transform.position - player.transform.position).normalized * (second <= 4 ? 0.8f : 0f));
+			for (int frame = 0; frame < 60; frame++)
+			{
+				Input.Set("Stab", second > 5 && frame == 0);
+				Engine.Frame(1f / 60f);
+			}
+			Console.WriteLine("t=" + Time.time.ToString("0.0") + " s  player health " + health.GetValue(status));
+			for (int i = 0; i < enemies.Length; i++)
+			{
+				var tree = (Tree)treeField.GetValue(enemies[i].GetComponent<BTImplementation>());
+				bool[] flags = enemies[i].GetComponent<EnemyStatus>().Flags;
+				var changed = Enumerable.Range(0, flags.Length).Where(f => flags[f] != lastFlags[i][f])
+					.Select(f => (flags[f] ? "+" : "-") + (EnemyFlagIDS)f);
+				Console.WriteLine("  " + enemies[i].name + ": last action " + (tree == null ? "-" : ((BLBehaviourLibrary.ActionType)tree.LastTickedAction).ToString())
+					+ ", flags " + string.Join(" ", changed));
+				lastFlags[i] = (bool[])flags.Clone();
+			}
+		}
+		foreach (var log in Debug.logs.Where(l => l.StartsWith("Error")).Distinct().Take(5)) Console.WriteLine("log: " + log);
+	}
+
+	static GameObject Scene(string name, string tag = "Untagged", Transform parent = null, Vector3 position = default(Vector3))
+	{
+		var g = new GameObject(name) { tag = tag };
+		g.active = false;
+		if (parent != null) g.transform.parent = parent;
+		g.transform.position = position;
+		return g;
+	}
+
+	// Children wake before their parent, as in a scene load.
+	static void Load(GameObject root)
+	{
+		for (int i = 0; i < root.transform.childCount; i++) Load(root.transform.GetChild(i).gameObject);
+		root.active = true;
+	}
+
+	// The player as the train scene holds her: CharacterController, PlayerStatus, PlayerEventHandler, MouseLook (yaw),
+	// the ragdoll control with its normal body, the IK solvers, and the head with the main camera (MouseLook for pitch).
+	static GameObject Player()
+	{
+		GameObject p = Scene("Player", "Player");
+		p.layer = LayerMask.NameToLayer("Characters");
+		GameObject body = Scene("NormalBody", "Untagged", p.transform);
+		body.AddComponent<Animation>();
+		GameObject head = Scene("Head", "Untagged", p.transform, Vector3.up * 1.6f);
+		head.AddComponent<RestrictMovement>().DummyJoint = Scene("DummyJoint", "Untagged", p.transform, Vector3.up * 1.6f).transform;
+		GameObject cam = Scene("Main Camera", "MainCamera", head.transform, Vector3.up * 1.6f);
+		cam.AddComponent<Camera>();
+		cam.AddComponent<MouseLook>().axes = MouseLook.RotationAxes.MouseY;
+		p.AddComponent<CharacterController>();
+		p.AddComponent<PlayerRagdollControll>().NormalBodyPlayer = body;
+		p.AddComponent<MouseLook>().axes = MouseLook.RotationAxes.MouseX;
+		p.AddComponent<MyIKSolver>();
+		p.AddComponent<MyIKSolverStab>();
+		p.AddComponent<PlayerEventHandler>();
+		p.AddComponent<PlayerStatus>();
+		return p;
+	}
+
+	// An enemy tagged "Enemy" with EnemyStatus, its tree, and the helpers that EnemyStatus.Awake wires.
+	static GameObject Enemy(EnemyTypeID type, Vector3 position)
+	{
+		GameObject e = Scene(type.ToString(), "Enemy", null, position);
+		e.layer = LayerMask.NameToLayer("EnemyCollider");
+		e.AddComponent<BoxCollider>().size = new Vector3(1f, 2f, 1f);
+		e.AddComponent<Rigidbody>();
+		EnemyStatus status = e.AddComponent<EnemyStatus>();
+		status.EnemyType = type;
+		status.StartWithoutBT = false;
+		status.AnimationObject = Clips(Scene("Body", "Untagged", e.transform, position), type);
+		if (type == EnemyTypeID.rebeca) status.AnimationObject.AddComponent<RebecaAnimationEvent>();
+		if (type != EnemyTypeID.synelia) status.GhostAnimationObject = Clips(Scene("Ghost", "Untagged", e.transform, position), type);
+		BTImplementation bt = e.AddComponent<BTImplementation>();
+		bt.BehaveTree = (BLBehaviourLibrary.TreeType)Enum.Parse(typeof(BLBehaviourLibrary.TreeType),
+			type == EnemyTypeID.jude ? "EnemyBehaviour_JudeEnemyTreeV2" : "EnemyBehaviour_" + char.ToUpper(type.ToString()[0]) + type.ToString().Substring(1) + "Tree");
+		bt.MeshHead = Scene("Head", "Untagged", e.transform, position + Vector3.up * 1.8f).transform;
+		bt.MeshHead.gameObject.AddComponent<MeshRenderer>();
+		bt.GhostMeshHead = Scene("GhostHead", "Untagged", e.transform, position + Vector3.up * 1.8f).transform;
+		bt.GhostMeshHead.gameObject.AddComponent<MeshRenderer>();
+		e.AddComponent<RotateTowards>();
+		if (type == EnemyTypeID.jude || type == EnemyTypeID.synelia) e.AddComponent<EnemyRandomWalk>();
+		e.AddComponent<EnemyGrab>().WeakPoint = Scene("Neck", "Untagged", e.transform, position + Vector3.up * 1.5f).transform;
+		e.AddComponent<EnemyStab>();
+		e.AddComponent<EnemyHealth>();
+		e.AddComponent<EnemyMovement>();
+		if (type != EnemyTypeID.synelia) e.AddComponent<EnemyAttack>();
+		e.AddComponent<EnemyActions>();
+		e.AddComponent<EnemySpawn>();
+		return e;
+	}
+
+	// The body's Animation with the enemy type's clips (their lengths as the host gives them: 1 s).
+	static GameObject Clips(GameObject g, EnemyTypeID type)
+	{
+		Animation a = g.AddComponent<Animation>();
+		foreach (AnimationType t in Enum.GetValues(typeof(AnimationType)))
+			if (t.ToString().StartsWith(type.ToString())) a.AddClip(AnimationManager.GetAnimationName(t), 1f);
+		return g;
+	}
+}
