@@ -108,6 +108,8 @@ public class AudioTriggerListener : MonoBehaviour
 			lowcutcall=lowcutfreq;
 			//timer to determine release after input
 			lowcuttime=Time.time;
+			if(GetComponent<AudioLowPassFilter>()!=null)
+				GetComponent<AudioLowPassFilter>().cutoffFrequency=lowcutcall;
 		}
 		
 		if(pitchuplisten == true && pitchupTrigger==true)
@@ -147,14 +149,14 @@ public class AudioTriggerListener : MonoBehaviour
 		{
 			// t reaches 1 after pitchrelease seconds, which leaves the pitch at regularpitch and
 			// stops both branches.
-			audio.pitch=Mathf.Lerp(pitchdown,regularpitch,(Time.time-pitchOfTime)/pitchrelease);
+			audio.pitch=Mathf.Lerp(pitchup,regularpitch,(Time.time-pitchOfTime)/pitchrelease);
 			Debug.Log("pitch down");
 			
 		}
 		//while raising the pitch
 		if(audio.pitch>regularpitch)
 		{
-			audio.pitch=Mathf.Lerp(pitchup,regularpitch,(Time.time-pitchOfTime)/pitchrelease);
+			audio.pitch=Mathf.Lerp(pitchdown,regularpitch,(Time.time-pitchOfTime)/pitchrelease);
 		}
 		
 

@@ -156,7 +156,7 @@ public enum EnemyStatusFlags
 	PUNCH1_HIT = (int)EnemyFlagIDS.isPunched1, PUNCH2_HIT = (int)EnemyFlagIDS.isPunched2, PUNCH3_HIT = (int)EnemyFlagIDS.isPunched3,
 	PLAYER_IN_RANGE = (int)EnemyFlagIDS.isAtRange, ON_STAB = (int)EnemyFlagIDS.isStabed, THROW_BACK = (int)EnemyFlagIDS.canThrowOff, PLAYER_ATTACHED = (int)EnemyFlagIDS.isAttached, ATTACK = (int)EnemyFlagIDS.isInAttack,
 	DEAD = (int)EnemyFlagIDS.isDead, DEAD_COROUTINE = (int)EnemyFlagIDS.isDeadCoroutine, ON_SHAKE_OFF_FREEZE = (int)EnemyFlagIDS.isOnShakeOffFreeze, ON_SHAKE_OFF = (int)EnemyFlagIDS.isOnShakeOff,
-	ON_KNOCK_DOWN = (int)EnemyFlagIDS.isOnKnockDown, TANTRUM = (int)EnemyFlagIDS.isInTantrum, KEEP_DISTANCE = (int)EnemyFlagIDS.isKeepingDistance, CAN_FOLLOW = (int)EnemyFlagIDS.canFollow, AT_DOOR = (int)EnemyFlagIDS.isAtDoor
+	ON_KNOCK_DOWN = (int)EnemyFlagIDS.isAnyCollisionChargeStop, TANTRUM = (int)EnemyFlagIDS.isInTantrum, KEEP_DISTANCE = (int)EnemyFlagIDS.isKeepingDistance, CAN_FOLLOW = (int)EnemyFlagIDS.canFollow, AT_DOOR = (int)EnemyFlagIDS.isAtDoor
 }
 
 public enum EnemyFlagsID

@@ -60,10 +60,10 @@ public class CommetSpawner : MonoBehaviour
         _pos = transform.position;
 
         if(Height != 0)
-            _pos.y += Random.Range(transform.position.y - Height / 2, transform.position.y + Height / 2);
+            _pos.y = Random.Range(transform.position.y - Height / 2, transform.position.y + Height / 2);
 
         if (Width != 0)
-            _pos.z += Random.Range(transform.position.z - Width / 2, transform.position.z + Width / 2);
+            _pos.z = Random.Range(transform.position.z - Width / 2, transform.position.z + Width / 2);
 
         _dir = Vector3.zero;
 
@@ -94,8 +94,7 @@ public class CommetSpawner : MonoBehaviour
         // Turns the comet so its up axis points along _dir.
         _rot = Quaternion.FromToRotation(Vector3.up, _dir);
 
-        Instantiate(Commet, _pos, _rot);
-        Commet.layer = 20;
+        (Instantiate(Commet, _pos, _rot) as GameObject).layer = 20;
 
         _spawningRunning = false;
     }

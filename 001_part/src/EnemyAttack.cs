@@ -158,8 +158,8 @@ public class EnemyAttack : MonoBehaviour {
 	}
 
 	void OnCollisionEnter(Collision collision) {
-		// Handles collisions while knocked down, or before the first ground contact has frozen the
-		// Y position.
+		// Handles collisions once a charge has set ON_KNOCK_DOWN (the tree's any-collision charge
+		// stop), or before the first ground contact has frozen the Y position.
 		if (_enemyStatus.Flags[(int)EnemyStatusFlags.ON_KNOCK_DOWN] || !_yPosFrozen) {
 			if (collision.gameObject.layer != LayerMask.NameToLayer("Characters")) {
 				bool onGround = true;

@@ -183,7 +183,7 @@ public class MotherAnimationEvents : MonoBehaviour
 	
 	/// <summary>
 	/// Flags are not exclusive, so overlapping ground triggers play several footsteps at once; wood
-	/// and metal are never set by SetGroundType and water is never played here.
+	/// and metal are never set by SetGroundType.
 	/// </summary>
 	public void PlayFootstep()
 	{
@@ -218,6 +218,10 @@ public class MotherAnimationEvents : MonoBehaviour
 		if(_inMetal)
 		{
 			SoundSource.TryPlay(metal);
+		}
+		if(_inwater)
+		{
+			SoundSource.TryPlay(water);
 		}
 	}
 	

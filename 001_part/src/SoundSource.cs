@@ -64,7 +64,7 @@ public class SoundSource : MonoBehaviour
 	
 	private void RandomSource()
 	{
-		srcIndex = UnityEngine.Random.Range(0, sources.Length-1);
+		srcIndex = UnityEngine.Random.Range(0, sources.Length);
 	}
 	
 	private void NextSource()

@@ -77,12 +77,11 @@ public class TerrainHellMovement : MonoBehaviour {
 			}
 		}
 		
+		// Read before the dimming call, so sceneColor keeps the scene's own ambient colour for outside.
+		sceneColor = RenderSettings.ambientLight;
+		
 		// Starts dark because the landscape is placed inside the tunnel below.
 		dimLights(lightIntensityInTunnel,tunnelColor);
-		
-		// Read after the dimming call, so sceneColor holds the ambient colour that dimLights just
-		// wrote.
-		sceneColor = RenderSettings.ambientLight;
 		
 		Vector3 rotation = leftLight.transform.eulerAngles;
 		rotation.y = 97f;

@@ -163,6 +163,8 @@ namespace UnityEngine
 				t.queuedAt.RemoveAt(0);
 				q.Start(free);
 			}
+			// As in Unity, a clip that has reached its end stops: a later change of wrap mode does not revive it.
+			foreach (AnimationState s in t.states.Values) if (s.on && s.End <= Time.time) s.Halt();
 			return t;
 		}
 	}

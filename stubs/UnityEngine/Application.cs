@@ -53,7 +53,7 @@ namespace UnityEngine
 	public class ScriptableObject : Object { }
 
 	[System.AttributeUsage(System.AttributeTargets.Class, AllowMultiple = true)]
-	public sealed class RequireComponent : System.Attribute { public RequireComponent(System.Type requiredComponent) { } }
+	public sealed class RequireComponent : System.Attribute { public System.Type m_Type0; public RequireComponent(System.Type requiredComponent) { m_Type0 = requiredComponent; } }
 	public sealed class ExecuteInEditMode : System.Attribute { }
 	public sealed class HideInInspector : System.Attribute { }
 	public sealed class SerializeField : System.Attribute { }

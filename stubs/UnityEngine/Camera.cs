@@ -41,6 +41,28 @@ namespace UnityEngine
 		// Nothing is drawn; the call is accepted.
 		public void Render() { }
 
+		// As rendering does in Unity: an enabled renderer whose position comes into the view of an enabled camera (leaves
+		// every one) gets OnBecameVisible (OnBecameInvisible) on its object's scripts; the engine calls this after LateUpdate.
+		internal static void Cull()
+		{
+			var cams = new System.Collections.Generic.List<Camera>();
+			foreach (Camera c in FindObjectsOfType(typeof(Camera))) if (c.enabled) cams.Add(c);
+			foreach (Renderer r in FindObjectsOfType(typeof(Renderer)))
+			{
+				bool seen = r.enabled && cams.Exists(c => c.Sees(r.transform.position));
+				if (seen == r.isVisible) continue;
+				r.isVisible = seen;
+				Engine.Send(r.gameObject, seen ? "OnBecameVisible" : "OnBecameInvisible", null);
+			}
+		}
+
+		bool Sees(Vector3 p)
+		{
+			Vector3 l = Quaternion.Inverse(transform.rotation) * (p - transform.position);
+			float h = l.z * (float)Math.Tan(fieldOfView * Math.PI / 360.0);
+			return l.z >= nearClipPlane && l.z <= farClipPlane && Math.Abs(l.y) <= h && Math.Abs(l.x) <= h * aspect;
+		}
+
 		// Perspective: pixel (x, y) on the screen, z world units in front of the camera.
 		public Vector3 ScreenToWorldPoint(Vector3 position)
 		{

@@ -34,6 +34,13 @@ namespace UnityEngine
 			Input.Reset(); GUI.Reset(); GUI.click = null; Gizmos.drawn.Clear(); Application.Reset(); Physics.Reset(); Debug.logs.Clear();
 		}
 
+		/// <summary>Host-side: makes the object and its children a prefab asset, out of the scene (not found, updated or sent
+		/// messages) and saved active; Instantiate copies it into the scene.</summary>
+		public static void Prefab(GameObject g)
+		{
+			foreach (var t in g.transform.Descendants().ToList()) { objects.Remove(t.gameObject); t.gameObject.activeSelf = true; }
+		}
+
 		/// <summary>Runs frames of dt seconds for the given time, or until the condition holds.</summary>
 		public static void Run(float seconds, float dt = 1f / 60f, Func<bool> until = null)
 		{
@@ -59,6 +66,7 @@ namespace UnityEngine
 			foreach (var b in Scripts(true)) Call(b, "Update");
 			RunCoroutines(false);
 			foreach (var b in Scripts(true)) Call(b, "LateUpdate");
+			Camera.Cull();
 			GUI.Reset();
 			foreach (var b in Scripts(true)) Call(b, "OnGUI");
 			GUI.click = null;

@@ -37,6 +37,9 @@ namespace UnityEngine
 		public Component AddComponent(string className) { return AddComponent(Engine.FindType(className)); }
 		internal Component AddComponent(Type type)
 		{
+			// As in Unity, the components named by [RequireComponent] are added first when missing.
+			foreach (RequireComponent r in type.GetCustomAttributes(typeof(RequireComponent), true))
+				if (!components.Any(c => r.m_Type0.IsInstanceOfType(c) && !c.destroyed)) AddComponent(r.m_Type0);
 			var c = (Component)Activator.CreateInstance(type);
 			c.gameObject = this;
 			components.Add(c);

@@ -34,10 +34,14 @@ namespace UnityEngine
 			if (go) go.transform.root.gameObject.keptOnLoad = true;
 		}
 
+		// As in Unity, the array's element type is the type asked for, so `as T[]` gives the array.
 		public static Object[] FindObjectsOfType(Type type)
 		{
-			return Engine.objects.Where(g => g.active && !g.destroyed).SelectMany(g => g.components)
+			var found = Engine.objects.Where(g => g.active && !g.destroyed).SelectMany(g => g.components)
 				.Where(c => type.IsInstanceOfType(c) && !c.destroyed).ToArray();
+			var typed = Array.CreateInstance(type, found.Length);
+			Array.Copy(found, typed, found.Length);
+			return (Object[])typed;
 		}
 
 		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)

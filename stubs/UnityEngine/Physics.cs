@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine: plain physics on axis-aligned collider bounds. Raycast, SphereCast and CapsuleCast
-// test the bounds with the layer mask; the fixed step moves non-kinematic rigidbodies by their velocity and sends
-// OnTriggerEnter/Stay/Exit and OnCollisionEnter/Stay when bounds start, keep or stop overlapping.
+// test the bounds with the layer mask; the fixed step slows non-kinematic rigidbodies by their drag, moves them by
+// their velocity and sends OnTriggerEnter/Stay/Exit and OnCollisionEnter/Stay when bounds start, keep or stop overlapping.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -118,6 +118,7 @@ namespace UnityEngine
 		public Vector3 velocity { get; set; }
 		public Vector3 angularVelocity { get; set; }
 		public float mass { get; set; } = 1f;
+		public float drag { get; set; }
 		public bool useGravity { get; set; } = true;
 		public bool isKinematic { get; set; }
 		public bool freezeRotation { get; set; }
@@ -231,6 +232,7 @@ namespace UnityEngine
 		{
 			foreach (var rb in Engine.objects.Where(g => g.active).SelectMany(g => g.components).OfType<Rigidbody>().Where(r => !r.destroyed && !r.isKinematic).ToList())
 			{
+				if (rb.drag > 0) rb.velocity *= Math.Max(0f, 1f - rb.drag * Time.fixedDeltaTime);
 				Vector3 v = rb.velocity;
 				if ((rb.constraints & RigidbodyConstraints.FreezePositionY) != 0) v.y = 0;
 				rb.transform.position += v * Time.fixedDeltaTime;
@@ -248,7 +250,8 @@ namespace UnityEngine
 					else if (ra && !ra.isKinematic || rbb && !rbb.isKinematic) nowCollisions.Add((a, b));
 				}
 			foreach (var p in nowTriggers) Both(p, triggers.Contains(p) ? "OnTriggerStay" : "OnTriggerEnter", false);
-			foreach (var p in triggers.Where(p => !nowTriggers.Contains(p)).ToList()) Both(p, "OnTriggerExit", false);
+			// As in Unity, a collider disabled, deactivated or destroyed while inside sends no OnTriggerExit.
+			foreach (var p in triggers.Where(p => !nowTriggers.Contains(p) && p.Item1.Live && p.Item2.Live).ToList()) Both(p, "OnTriggerExit", false);
 			foreach (var p in nowCollisions) Both(p, collisions.Contains(p) ? "OnCollisionStay" : "OnCollisionEnter", true);
 			triggers.Clear(); triggers.UnionWith(nowTriggers);
 			collisions.Clear(); collisions.UnionWith(nowCollisions);

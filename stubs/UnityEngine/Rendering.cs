@@ -12,6 +12,8 @@ namespace UnityEngine
 
 		public bool enabled { get; set; } = true;
 		public int lightmapIndex { get; set; } = 255;
+		// Whether a camera sees it (set by Camera.Cull each frame).
+		public bool isVisible { get; internal set; }
 
 		public Material sharedMaterial
 		{

@@ -1,0 +1,315 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	/// <summary>Virgil, Synelia's drag, the dragging demons and the bats.</summary>
+	public class VirgilTests : EnemyScene
+	{
+		// EnemyScene's player, with what these jobs reach besides: the reach target and arm for the IK, the body's
+		// animation events, the ragdoll prefab and the camera's knock-down effects.
+		GameObject player, body, cam;
+		PlayerStatus status;
+
+		GameObject MakePlayer(Vector3 at)
+		{
+			player = Player(at);
+			body = player.transform.Find("NormalBody").gameObject;
+			body.AddComponent<MotherAnimationEvents>();
+			cam = player.transform.Find("Head").Find("Main Camera").gameObject;
+			cam.AddComponent<CameraEffects>();
+			var reach = Make("ReachTarget", parent: player.transform, position: at);
+			reach.AddComponent<MoveIKTarget>();
+			var arm = new Transform[3];
+			for (int i = 0; i < 3; i++) arm[i] = Make("Arm" + i, parent: i == 0 ? body.transform : arm[i - 1], position: at + new Vector3(0.3f, 1.4f, 0.3f * i)).transform;
+			player.GetComponent<MyIKSolver>().bones = arm;
+			var ragdoll = Make("Ragdoll");
+			Make("RagdollHead", "RagdollHead", ragdoll.transform);
+			Make("Shoulder", "RagdollShoulder", ragdoll.transform).AddComponent<Rigidbody>();
+			Engine.Prefab(ragdoll);
+			var control = player.GetComponent<PlayerRagdollControll>();
+			control.RagdollPlayer = ragdoll;
+			control.LookUp = control.CameraPosition = player.transform.Find("Head").gameObject;
+			control.RecoverTimer = control.GetUpTimer = control.PushRecoverTimer = 1;
+			status = player.GetComponent<PlayerStatus>();
+			status.ReachTarget = reach.transform;
+			Load(player);
+			return player;
+		}
+
+		static GameObject Trigger(string name, Vector3 at, Vector3 size, Transform parent = null)
+		{
+			var g = Make(name, parent: parent, position: at);
+			var c = g.AddComponent<BoxCollider>();
+			c.size = size;
+			c.isTrigger = true;
+			return g;
+		}
+
+		static Material Mat(string name) { return new Material((Shader)null) { name = name }; }
+
+		// Virgil's model: its clips, its puke emitter (PukingAnimationEvents) and its skin with the head in slot 1.
+		static GameObject VirgilModel(Transform virgil)
+		{
+			var model = Make("VirgilModel", parent: virgil, position: virgil.position);
+			var anim = model.AddComponent<Animation>();
+			foreach (var c in new[] { "Virgil_Standing_Idle", "Virgil_walk 1", "Virgil_Pointing", "Virgil_Vomiting", "Virgil_Carrying_New", "Virgil_Waving", "Virgil_Drag" })
+			{
+				anim.AddClip(c, 1);
+				anim[c].wrapMode = c.Contains("Point") || c.Contains("Vomit") || c.Contains("Wav") ? WrapMode.Once : WrapMode.Loop;
+			}
+			model.AddComponent<SkinnedMeshRenderer>().sharedMaterials = new[] { Mat("Body"), Mat("Head") };
+			var puke = Make("Puke", parent: model.transform);
+			model.AddComponent<PukingAnimationEvents>().PukeEmitter = puke.AddComponent<ParticleEmitter>();
+			puke.active = true;
+			return model;
+		}
+
+		[Fact]
+		public void VirgilJudeIsHeldByTheNeckStabbedHeadlessAndWalksHisWaypoints()
+		{
+			MakePlayer(new Vector3(0, 0, -10));
+			var virgil = Make("Virgil (Jude)", position: new Vector3(0, 0, 5));
+			virgil.AddComponent<SphereCollider>().radius = 2;
+			virgil.collider.isTrigger = true;
+			var model = VirgilModel(virgil.transform);
+			var blood = Make("Blood", parent: virgil.transform);
+			blood.AddComponent<Light>();
+			var spurt = Make("Spurt", parent: blood.transform).AddComponent<ParticleEmitter>();
+			var slice = Make("HeadSlice", parent: virgil.transform);
+			slice.AddComponent<MeshRenderer>();
+			var head = Make("Head");
+			head.AddComponent<Rigidbody>();
+			Engine.Prefab(head);
+			var jude = virgil.AddComponent<Virgil_Jude>();
+			jude.Player = player; jude.VirgilModel = model; jude.BloodHolder = blood; jude.HeadSlice = slice; jude.Head = head;
+			jude.HeadOffMaterial = Mat("HeadOff"); jude.HeadSliceMaterial = Mat("Slice"); jude.HeadstuffRenderers = new SkinnedMeshRenderer[0];
+			jude.WeakPoint = jude.ReachPoint = jude.HeadHolder = Make("Neck", parent: virgil.transform, position: new Vector3(0, 1.5f, 5)).transform;
+			jude.Waypoints = new[] { new Vector3(0, 0, 10), new Vector3(0, 0, 15), new Vector3(5, 0, 15) }
+				.Select(w => Make("Waypoint", position: w).transform).ToArray();
+			jude.Speed = 5; jude.RotationTime = 0.5f;
+			Load(virgil);
+			body.GetComponent<MotherAnimationEvents>().Virgil = virgil;
+			status.SetIsHoldingGlass(true);
+			string stabNeck = AnimationManager.GetAnimationName(AnimationType.motherStabNeck);
+			body.animation.AddClip(stabNeck, 1);
+			int grabs = 0, headEvents = 0;
+			jude.Grab += () => grabs++;
+			jude.HeadEvent += () => headEvents++;
+			Engine.Run(1.1f);
+			model.SendMessage("StartPuking");
+			var puke = model.GetComponent<PukingAnimationEvents>().PukeEmitter;
+			Assert.True(puke.emit && !spurt.emit);
+
+			player.transform.position = new Vector3(0, 0, 4);
+			Engine.Run(0.1f);
+			Input.Set("Grab", true);
+			Engine.Frame();
+			Assert.Equal(1, grabs);
+			Assert.True(model.animation.IsPlaying("Virgil_Standing_Idle"));
+			Input.Set("Stab", true);
+			Engine.Frame();
+			Assert.True(body.animation.IsPlaying(stabNeck));
+			body.SendMessage("TellEnemyToLooseHead");
+			Engine.Frame();
+
+			Assert.Equal(1, headEvents);
+			Assert.Equal(0, jude.Health);
+			Assert.False(virgil.collider.enabled);
+			var flying = GameObject.Find("Head(Clone)");
+			Assert.True(flying.rigidbody.velocity.y > 0 && flying.rigidbody.velocity.z < 0);
+			Assert.Equal("HeadOff", model.renderer.sharedMaterials[1].name);
+			Assert.Equal("Slice", slice.renderer.sharedMaterial.name);
+			Assert.True(!puke.emit && spurt.emit && blood.GetComponent<Light>().enabled);
+			Engine.Run(8f, until: () => model.animation.IsPlaying("Virgil_Pointing"));
+			Assert.True(model.animation.IsPlaying("Virgil_Pointing"));
+			Assert.True(Vector3.Distance(virgil.transform.position, jude.Waypoints[1].position) < 1);
+		}
+
+		// Virgil at the river bank (x 0), carrying toward x 6 then setting her down at the landing; the respawn point behind.
+		Virgil_Veltetra RiverVirgil(out GameObject subtitles)
+		{
+			MakePlayer(new Vector3(0, 0, -10));
+			var virgil = Make("Virgil (Veltetra)", position: new Vector3(0, 0, 5));
+			virgil.AddComponent<BoxCollider>().size = Vector3.one * 4;
+			virgil.collider.isTrigger = true;
+			subtitles = Make("Subtitles", parent: virgil.transform);
+			var carry = virgil.AddComponent<Virgil_Veltetra>();
+			carry.VirgilModel = VirgilModel(virgil.transform);
+			carry.GrabOnLocation = Make("GrabOn", parent: virgil.transform, position: new Vector3(0, 1, 5.5f)).transform;
+			carry.WeakPoint = Make("Shoulder", parent: virgil.transform, position: new Vector3(0, 1.5f, 5)).transform;
+			carry.LandingLocation = Make("Landing", position: new Vector3(8, 0, 5)).transform;
+			carry.RespawnPosition = Make("Respawn", position: new Vector3(-10, 0, 0)).transform;
+			carry.RotationTime = 1; carry.WalkTime = 2; carry.Speed = 3;
+			Load(virgil);
+			Engine.Frame();
+			player.transform.position = new Vector3(0, 0, 4);
+			Engine.Run(0.1f);
+			Input.Set("Grab", true);
+			return carry;
+		}
+
+		[Fact]
+		public void VirgilVeltetraCarriesThePlayerAcrossTheRiverWhileGrabIsHeld()
+		{
+			GameObject subtitles;
+			var carry = RiverVirgil(out subtitles);
+			var virgil = carry.gameObject;
+			int holds = 0, falls = 0;
+			carry.HoldingEvent += () => holds++;
+			carry.FallEvent += () => falls++;
+			Engine.Run(2.5f);
+			Assert.Equal(1, holds);
+			Assert.Equal(virgil.transform, player.transform.parent);
+			Assert.False(player.GetComponent<CharacterController>().enabled || subtitles.active);
+			Assert.True(carry.VirgilModel.animation.IsPlaying("Virgil_Carrying_New"));
+			Engine.Run(6f, until: () => !virgil.collider.enabled);
+
+			Assert.Equal(0, falls);
+			Assert.False(virgil.collider.enabled);
+			Assert.Null(player.transform.parent);
+			Assert.True(player.GetComponent<CharacterController>().enabled);
+			Assert.Equal(0f, Vector3.Distance(player.transform.position, carry.LandingLocation.position), 2);
+			Assert.InRange(virgil.transform.position.x, 5.95f, 6.1f);
+			Assert.True(carry.VirgilModel.animation.IsPlaying("Virgil_Standing_Idle"));
+		}
+
+		[Fact]
+		public void VirgilVeltetraLetGoMidRiverDropsThePlayerWhoRespawns()
+		{
+			GameObject subtitles;
+			var carry = RiverVirgil(out subtitles);
+			var virgil = carry.gameObject;
+			int falls = 0;
+			carry.FallEvent += () => falls++;
+			Engine.Run(3f);
+			Assert.NotEqual(Quaternion.identity, virgil.transform.rotation);
+			Input.Set("Grab", false);
+			Engine.Frame();
+
+			Assert.Equal(1, falls);
+			Assert.Null(player.transform.parent);
+			Assert.NotNull(player.GetComponent<PlayerRagdollControll>().GetRagdoll());
+			Assert.Equal(new Vector3(0, 0, 5), virgil.transform.position);
+			Assert.Equal(Quaternion.identity, virgil.transform.rotation);
+			Assert.True(subtitles.active && carry.VirgilModel.animation.IsPlaying("Virgil_Waving"));
+			Engine.Run(5f, until: () => !status.IsKnockedDown());
+			Assert.Equal(carry.RespawnPosition.position, player.transform.position);
+			Assert.True(player.GetComponent<CharacterController>().enabled);
+		}
+
+		// A "DemonAndChild" group as the scene holds it: asleep, with its wake trigger awake beside it (Unity 3 activity is per object).
+		static GameObject DemonGroup(string name, Vector3 at, GameObject door, out GameObject wake)
+		{
+			var root = Make(name, position: at);
+			var demon = Make("Demon", "DraggingDemon", root.transform, at);
+			demon.AddComponent<BoxCollider>();
+			var drag = demon.AddComponent<DemonDraggingChild>();
+			drag.speedFactor = 2; drag.BlinkTime = 2; drag.DoorCollider = door;
+			drag.TestBlink = true; // nothing else starts the blinking: the scene's inspector sets it
+			Make("DemonMesh", parent: demon.transform, position: at).AddComponent<Animation>();
+			wake = Trigger("Wake", at + new Vector3(0, 0, -5), Vector3.one * 2, root.transform);
+			wake.AddComponent<ActivateDraggingDemon>();
+			Activate(wake);
+			return demon;
+		}
+
+		static GameObject Door(Vector3 at)
+		{
+			var door = Trigger("Door", at, new Vector3(1, 2, 2));
+			var parts = new[] { Make("Panel", parent: door.transform, position: at), Make("Visible", parent: door.transform, position: at), Make("Nob", parent: door.transform, position: at) };
+			parts[1].AddComponent<DoorVisibility>();
+			var d = door.AddComponent<Door>();
+			d.DoorObject = parts[0]; d.DoorVisible = parts[1]; d.DoorNob = parts[2]; d.PlayerPosition = parts[2].transform;
+			Activate(door, parts[0], parts[1], parts[2]);
+			return door;
+		}
+
+		[Fact]
+		public void DemonWakesDragsItsChildThroughTheDoorBlinksAndGoesWhenTheDoorCloses()
+		{
+			MakePlayer(new Vector3(0, 0, -20));
+			var door = Door(new Vector3(14, 0, 0));
+			var exit = Trigger("ExitZone", new Vector3(18, 0, 0), Vector3.one);
+			exit.AddComponent<DoorExitZone>().DoorCollider = door;
+			Activate(exit);
+			GameObject wake, demon = DemonGroup("DemonAndChild 1", new Vector3(10, 0, 0), door, out wake);
+			var mesh = demon.transform.GetChild(0).gameObject;
+			var panel = door.GetComponent<Door>().DoorObject.transform;
+			Engine.Run(0.5f);
+			Assert.False(demon.active);
+
+			player.transform.position = wake.transform.position;
+			Engine.Run(0.1f);
+			Assert.True(demon.active && mesh.active);
+			bool blinkedOut = false; float widest = 0;
+			Engine.Run(10f, until: () =>
+			{
+				blinkedOut |= demon && !mesh.active;
+				widest = Mathf.Max(widest, panel.position.z);
+				return !demon;
+			});
+			Assert.True(blinkedOut);
+			Assert.InRange(widest, 2.9f, 3f);
+			Assert.Equal(0f, panel.position.z, 2);
+			Assert.False(demon);
+			Assert.InRange(Time.time, 5f, 6.5f);
+		}
+
+		[Fact]
+		public void DemonSixStaysAsleepForABlindPlayer()
+		{
+			MakePlayer(new Vector3(0, 0, -20));
+			var door = Door(new Vector3(14, 0, 0));
+			GameObject wake5, wake6;
+			var five = DemonGroup("DemonAndChild 5", new Vector3(10, 0, 0), door, out wake5);
+			var six = DemonGroup("DemonAndChild 6", new Vector3(10, 0, 0), door, out wake6);
+			Engine.Frame();
+			status.EyeStabbing();
+			status.EyeStabbing();
+			Assert.True(status.IsBlind());
+			player.transform.position = wake5.transform.position;
+			Engine.Run(0.1f);
+			Assert.True(five.active);
+			Assert.False(six.active);
+		}
+
+		[Fact]
+		public void BatsPlayRandomClipsAndShowOrHideWithTheirTriggers()
+		{
+			var bat = Make("Bat");
+			var anim = bat.AddComponent<Animation>();
+			anim.AddClip("Bat_Shoulder_Idle", 1);
+			anim.AddClip("Bat_Breathing_Idle", 10);
+			var rb = bat.AddComponent<RandomBatAnimation>();
+			rb.FixedDelay = 3; rb.RandomDelay = 2;
+			bat.AddComponent<BatToggleMesh>();
+			var mesh = Make("BatMesh", parent: bat.transform);
+			var r = mesh.AddComponent<SkinnedMeshRenderer>();
+			var show = Trigger("ShowBats", new Vector3(10, 0, 0), Vector3.one * 2);
+			show.AddComponent<EnemyActivationTrigger>().EnemyActivate = bat.transform;
+			var hide = Trigger("HideBats", new Vector3(20, 0, 0), Vector3.one * 2);
+			hide.AddComponent<EnemyActivationTrigger>().EnemyDeactivate = bat.transform;
+			var walker = Make("Player", "Player");
+			walker.AddComponent<CharacterController>();
+			Activate(bat, mesh, show, hide, walker);
+
+			Engine.Frame();
+			Assert.False(r.enabled);
+			Assert.True(anim.IsPlaying("Bat_Shoulder_Idle"));
+			Engine.Run(1.1f);
+			Assert.True(anim.IsPlaying("Bat_Breathing_Idle"));
+			Assert.False(anim.IsPlaying("Bat_Shoulder_Idle"));
+			Engine.Run(5f, until: () => anim.IsPlaying("Bat_Shoulder_Idle"));
+			Assert.InRange(Time.time, 3f, 5.1f);
+
+			walker.transform.position = show.transform.position;
+			Engine.Run(0.1f);
+			Assert.True(r.enabled);
+			walker.transform.position = hide.transform.position;
+			Engine.Run(0.1f);
+			Assert.False(r.enabled);
+		}
+	}
+}
