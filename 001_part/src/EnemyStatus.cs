@@ -580,8 +580,9 @@ public class EnemyStatus : MonoBehaviour
 	public void Die()
 	{
 		// Veltetra's door effect: the death light is switched on before VeltetrasDoor is destroyed,
-		// so the light stays after the script is gone.
-		if(EnemyType == EnemyTypeID.veltetra && LockedDoor != null)
+		// so the light stays after the script is gone. The tree ticks Die again while she is dead,
+		// so only the call that still finds the script raises Dead.
+		if(EnemyType == EnemyTypeID.veltetra && LockedDoor != null && LockedDoor.GetComponent<VeltetrasDoor>() != null)
 		{
 			if(Dead != null)
 				Dead();

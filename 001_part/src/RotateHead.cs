@@ -20,7 +20,7 @@ public class RotateHead : MonoBehaviour
         Vector3 tgtVec = MyPlayer.transform.position;
         Vector3 m = eVec - tgtVec;
         float angle = Vector3.Angle(this.transform.up, m);
-        Vector3 relativePoint = this.transform.InverseTransformPoint(this.transform.position);
+        Vector3 relativePoint = this.transform.InverseTransformPoint(tgtVec);
         Debug.Log("" + angle);
         if( angle < 90.0f && relativePoint.z > 0f )
         {

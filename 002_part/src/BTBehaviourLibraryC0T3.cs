@@ -2694,23 +2694,23 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 			// failing.
 			default:
 				Reset0(agent, sender, data);
-				return Behave.Runtime.BehaveResult.Failure;
+				return Behave.Runtime.BehaveResult.Success;
 		}
 		switch (res) {
-			case Behave.Runtime.BehaveResult.Failure:
+			case Behave.Runtime.BehaveResult.Success:
 				++idx0;
 				// 5 is the child count. Once every child has failed, the selector resets and
 				// fails, which fails the root sequence.
 				if (idx0 >= 5) {
 					Reset0(agent, sender, data);
-					return Behave.Runtime.BehaveResult.Failure;
+					return Behave.Runtime.BehaveResult.Success;
 				}
 				return Behave.Runtime.BehaveResult.Running;
 			case Behave.Runtime.BehaveResult.Running:
 				return Behave.Runtime.BehaveResult.Running;
-			case Behave.Runtime.BehaveResult.Success:
+			case Behave.Runtime.BehaveResult.Failure:
 				Reset0(agent, sender, data);
-				return Behave.Runtime.BehaveResult.Success;
+				return Behave.Runtime.BehaveResult.Failure;
 		}
 		return Behave.Runtime.BehaveResult.Running;
 	}
@@ -2845,22 +2845,22 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 			case 2: res = Tick7(agent, sender, data); break;
 			default:
 				Reset5(agent, sender, data);
-				return Behave.Runtime.BehaveResult.Failure;
+				return Behave.Runtime.BehaveResult.Success;
 		}
 		switch (res) {
-			case Behave.Runtime.BehaveResult.Failure:
+			case Behave.Runtime.BehaveResult.Success:
 				++idx5;
 				// 3 is the child count of Selector5.
 				if (idx5 >= 3) {
 					Reset5(agent, sender, data);
-					return Behave.Runtime.BehaveResult.Failure;
+					return Behave.Runtime.BehaveResult.Success;
 				}
 				return Behave.Runtime.BehaveResult.Running;
 			case Behave.Runtime.BehaveResult.Running:
 				return Behave.Runtime.BehaveResult.Running;
-			case Behave.Runtime.BehaveResult.Success:
+			case Behave.Runtime.BehaveResult.Failure:
 				Reset5(agent, sender, data);
-				return Behave.Runtime.BehaveResult.Success;
+				return Behave.Runtime.BehaveResult.Failure;
 		}
 		return Behave.Runtime.BehaveResult.Running;
 	}
@@ -3009,22 +3009,22 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 			case 1: res = Tick10(agent, sender, data); break;
 			default:
 				Reset11(agent, sender, data);
-				return Behave.Runtime.BehaveResult.Failure;
+				return Behave.Runtime.BehaveResult.Success;
 		}
 		switch (res) {
-			case Behave.Runtime.BehaveResult.Failure:
+			case Behave.Runtime.BehaveResult.Success:
 				++idx11;
 				// 2 is the child count of Selector11.
 				if (idx11 >= 2) {
 					Reset11(agent, sender, data);
-					return Behave.Runtime.BehaveResult.Failure;
+					return Behave.Runtime.BehaveResult.Success;
 				}
 				return Behave.Runtime.BehaveResult.Running;
 			case Behave.Runtime.BehaveResult.Running:
 				return Behave.Runtime.BehaveResult.Running;
-			case Behave.Runtime.BehaveResult.Success:
+			case Behave.Runtime.BehaveResult.Failure:
 				Reset11(agent, sender, data);
-				return Behave.Runtime.BehaveResult.Success;
+				return Behave.Runtime.BehaveResult.Failure;
 		}
 		return Behave.Runtime.BehaveResult.Running;
 	}
@@ -3058,24 +3058,24 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 			// reported as Success after a reset.
 			default:
 				Reset12(agent, sender, data);
-				return Behave.Runtime.BehaveResult.Success;
+				return Behave.Runtime.BehaveResult.Failure;
 		}
 		switch (res) {
-			case Behave.Runtime.BehaveResult.Success:
+			case Behave.Runtime.BehaveResult.Failure:
 				// The next child is ticked on the following call, not in this one. When idx12
 				// reaches 5, all children have succeeded and the sequence resets for the next
 				// pass.
 				++idx12;
 				if (idx12 >= 5) {
 					Reset12(agent, sender, data);
-					return Behave.Runtime.BehaveResult.Success;
+					return Behave.Runtime.BehaveResult.Failure;
 				}
 				return Behave.Runtime.BehaveResult.Running;
 			case Behave.Runtime.BehaveResult.Running:
 				return Behave.Runtime.BehaveResult.Running;
-			case Behave.Runtime.BehaveResult.Failure:
+			case Behave.Runtime.BehaveResult.Success:
 				Reset12(agent, sender, data);
-				return Behave.Runtime.BehaveResult.Failure;
+				return Behave.Runtime.BehaveResult.Success;
 		}
 		return Behave.Runtime.BehaveResult.Running;
 	}
@@ -3109,22 +3109,22 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 			case 1: res = Tick15(agent, sender, data); break;
 			default:
 				Reset13(agent, sender, data);
-				return Behave.Runtime.BehaveResult.Failure;
+				return Behave.Runtime.BehaveResult.Success;
 		}
 		switch (res) {
-			case Behave.Runtime.BehaveResult.Failure:
+			case Behave.Runtime.BehaveResult.Success:
 				++idx13;
 				// 2 is the child count of Selector13.
 				if (idx13 >= 2) {
 					Reset13(agent, sender, data);
-					return Behave.Runtime.BehaveResult.Failure;
+					return Behave.Runtime.BehaveResult.Success;
 				}
 				return Behave.Runtime.BehaveResult.Running;
 			case Behave.Runtime.BehaveResult.Running:
 				return Behave.Runtime.BehaveResult.Running;
-			case Behave.Runtime.BehaveResult.Success:
+			case Behave.Runtime.BehaveResult.Failure:
 				Reset13(agent, sender, data);
-				return Behave.Runtime.BehaveResult.Success;
+				return Behave.Runtime.BehaveResult.Failure;
 		}
 		return Behave.Runtime.BehaveResult.Running;
 	}
@@ -3228,22 +3228,22 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 			case 1: res = Tick19(agent, sender, data); break;
 			default:
 				Reset17(agent, sender, data);
-				return Behave.Runtime.BehaveResult.Failure;
+				return Behave.Runtime.BehaveResult.Success;
 		}
 		switch (res) {
-			case Behave.Runtime.BehaveResult.Failure:
+			case Behave.Runtime.BehaveResult.Success:
 				++idx17;
 				// 2 is the child count of Selector17.
 				if (idx17 >= 2) {
 					Reset17(agent, sender, data);
-					return Behave.Runtime.BehaveResult.Failure;
+					return Behave.Runtime.BehaveResult.Success;
 				}
 				return Behave.Runtime.BehaveResult.Running;
 			case Behave.Runtime.BehaveResult.Running:
 				return Behave.Runtime.BehaveResult.Running;
-			case Behave.Runtime.BehaveResult.Success:
+			case Behave.Runtime.BehaveResult.Failure:
 				Reset17(agent, sender, data);
-				return Behave.Runtime.BehaveResult.Success;
+				return Behave.Runtime.BehaveResult.Failure;
 		}
 		return Behave.Runtime.BehaveResult.Running;
 	}

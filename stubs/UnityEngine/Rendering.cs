@@ -59,6 +59,9 @@ namespace UnityEngine
 
 	public class SkinnedMeshRenderer : Renderer { }
 
+	// The renderer that draws a legacy ParticleEmitter's particles (emitter.renderer).
+	public class ParticleRenderer : Renderer { }
+
 	public class Mesh : Object { }
 
 	public class MeshFilter : Component

@@ -36,7 +36,7 @@ namespace Game.Tests
 
 		// A door at z = 10 as the scene holds it: the trigger in front, the sliding slab (seen through
 		// DoorVisibility) with its knob, and the place the player is drawn to while she opens it.
-		void MakeDoor(params System.Type[] extra)
+		void MakeDoor(bool veltetras = false)
 		{
 			var root = Make("DoorCollider", "Untagged", null, new Vector3(0, 1, 10));
 			var box = root.AddComponent<BoxCollider>(); box.isTrigger = true; box.size = new Vector3(4, 4, 4);
@@ -46,7 +46,7 @@ namespace Game.Tests
 			var stand = Make("PlayerPosition", "Untagged", root.transform, new Vector3(0, 1, 8.5f));
 			door = root.AddComponent<Door>();
 			door.DoorObject = slab.gameObject; door.DoorVisible = slab.gameObject; door.DoorNob = knob.gameObject; door.PlayerPosition = stand.transform;
-			foreach (var t in extra) root.AddComponent(t.Name);
+			if (veltetras) root.AddComponent<VeltetrasDoor>();
 			Activate(root, slab.gameObject, knob.gameObject, stand);
 		}
 
@@ -76,11 +76,9 @@ namespace Game.Tests
 		{
 			MakePlayer(new Vector3(0, 1, 0));
 			MakeDoor();
-			var sound = Make("DoorSound");
-			sound.AddComponent<AudioSource>();
-			var activated = sound.AddComponent<DoorActivatedSound>();
-			activated.DoorCollider = door.gameObject; activated.NewVolume = 0.4f; activated.DoorSound = Sound("Creak").gameObject;
-			Activate(sound);
+			SoundSource creak = Sound("Creak");
+			var activated = creak.gameObject.AddComponent<DoorActivatedSound>();
+			activated.DoorCollider = door.gameObject; activated.NewVolume = 0.4f; activated.DoorSound = creak.gameObject;
 			Engine.Run(0.2f);
 			Vector3 hand = reach.transform.position;
 
@@ -103,8 +101,8 @@ namespace Game.Tests
 			Assert.True(door.IsDoorOpen());
 			Engine.Run(1.5f);
 			Assert.Equal(10f + door.OpenAmount, slab.position.z, 3);
-			Assert.True(Playing(activated.DoorSound.GetComponent<SoundSource>()));
-			Assert.Equal(0.4f, sound.GetComponent<AudioSource>().volume);
+			Assert.True(Playing(creak));
+			Assert.Equal(0.4f, creak.sources[0].volume);
 			Assert.False(door.IsGrabbing());
 			Assert.True(player.GetComponent<MouseLook>().enabled);
 			Assert.True(player.GetComponent<CharacterController>().enabled);
@@ -115,7 +113,7 @@ namespace Game.Tests
 		// An enemy as the scene holds one, its behaviour tree off (as StartWithoutBT leaves it), its door given.
 		static EnemyStatus MakeEnemy(EnemyTypeID type, Transform lockedDoor)
 		{
-			var e = Make(type.ToString(), "Enemy", null, new Vector3(5, 1, 20));
+			var e = Make(type.ToString(), "Enemy", null, new Vector3(5 * (int)type, 1, 20));
 			GameObject rig = Make("Rig", "Untagged", e.transform, e.transform.position), ghost = Make("Ghost", "Untagged", e.transform, e.transform.position);
 			GameObject blood = Make("Blood"), halo = Make("Halo"), head = Make("Head");
 			rig.AddComponent<Animation>(); ghost.AddComponent<Animation>(); blood.AddComponent<Light>(); head.AddComponent<Rigidbody>();
@@ -153,7 +151,7 @@ namespace Game.Tests
 		public void VeltetrasDoorSlamsShutUntilVeltetraDies()
 		{
 			MakePlayer(new Vector3(0, 1, 8.2f));
-			MakeDoor(typeof(VeltetrasDoor));
+			MakeDoor(true);
 			var trap = door.GetComponent<VeltetrasDoor>();
 			trap.OpenAmount = 0.3f; trap.DoorDrag = 1; trap.DoorDelay = 2;
 			var deathLight = Make("DeathLight");
@@ -397,6 +395,63 @@ namespace Game.Tests
 			Drag(12);
 			Engine.Frame();
 			Assert.False(flash);
+		}
+
+		[Fact]
+		public void DeathFlashbacksPlayOnceWhenJudeLosesHerHeadAndWhenVeltetraDies()
+		{
+			MakePlayer(new Vector3(0, 1, 0));
+			MakeDoor(true);
+			var deathLight = Make("DeathLight");
+			door.GetComponent<VeltetrasDoor>().VeltetraDeathLight = deathLight.AddComponent<Light>();
+			EnemyStatus jude = MakeEnemy(EnemyTypeID.jude, door.transform), veltetra = MakeEnemy(EnemyTypeID.veltetra, door.transform);
+			body.AddComponent<MotherAnimationEvents>().Enemy = jude.gameObject;
+			var judeDead = Flashback("JudeDead", new Vector3(0, 1, -20), jude.gameObject);
+			var veltetraDead = Flashback("VeltetraDead", new Vector3(0, 1, -40), veltetra.gameObject);
+			Activate(deathLight);
+			Engine.Run(3);
+			Assert.False(Inverted);
+
+			body.SendMessage("TellEnemyToLooseHead");
+			Engine.Run(1.7f);
+			Assert.False(Inverted);
+			Engine.Run(0.1f);
+			Assert.True(Inverted);
+			Engine.Run(0.3f);
+			Assert.True(MovieShown(judeDead));
+			Engine.Run(10);
+			Assert.False(Inverted || MovieShown(judeDead));
+
+			veltetra.GetComponent<BTImplementation>().TickDieAction(null);
+			Engine.Run(4.7f);
+			Assert.False(Inverted);
+			Engine.Run(0.1f);
+			Assert.True(Inverted);
+			Engine.Run(0.3f);
+			Assert.True(MovieShown(veltetraDead));
+		}
+
+		[Fact]
+		public void TheShardFlashbackRepeatsWhileSheStandsByTheShardUntilSheTakesIt()
+		{
+			MakePlayer(new Vector3(0, 1, 0));
+			player.AddComponent<MyIKSolverStab>();
+			body.AddComponent<MotherAnimationEvents>();
+			var shard = Flashback("ShardTrigger1", new Vector3(0, 1, 5));
+			shard.PlayOnce = true; shard.BeforePickupShard = 4;
+			Engine.Run(0.1f);
+			player.transform.position = new Vector3(0, 1, 5);
+			Engine.Run(3.9f);
+			Assert.False(Inverted);
+			for (int n = 0; n < 2; n++)
+			{
+				Engine.Run(8, until: () => Inverted);
+				Engine.Run(0.3f);
+				Assert.True(MovieShown(shard));
+			}
+			body.SendMessage("PickUpGlass");
+			Engine.Run(0.3f);
+			Assert.False(shard);
 		}
 	}
 }

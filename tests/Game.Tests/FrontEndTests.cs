@@ -36,6 +36,7 @@ namespace Game.Tests
 			cam.AddComponent<AudioSource>().clip = Music(187.5f, 0f, 1f);
 			var title = cam.AddComponent<TitleScript>();
 			title.enabled = false;
+			var other = chosen == Language.Danish ? Language.English : Language.Danish;
 			var logo = Make("Logo");
 			var flags = Make("Flags");
 			var menus = new Dictionary<Language, GameObject> { [Language.Danish] = Make("MenuDA"), [Language.English] = Make("MenuEN") };
@@ -57,7 +58,7 @@ namespace Game.Tests
 			var logoRoot = Make("LogoRoot");
 			var logoItem = Item("_LogoClickable", logoRoot, logo, flags, null);
 			var flagItem = Item(flag, flags, logo, flags, menus[chosen]);
-			Item(flag == "_DATrigger" ? "_ENTrigger" : "_DATrigger", flags, logo, flags, menus[chosen == Language.Danish ? Language.English : Language.Danish]);
+			Item(flag == "_DATrigger" ? "_ENTrigger" : "_DATrigger", flags, logo, flags, menus[other]);
 			Activate(language, cam, logo, logoRoot, logoItem);
 			Engine.Frame();
 
@@ -72,7 +73,7 @@ namespace Game.Tests
 			Assert.Equal(chosen, choice.Language);
 			Assert.True(Playing(choice.clickbutton));
 			Assert.True(menus[chosen].active && buttons[chosen].active && !flags.active);
-			Assert.False(menus[chosen == Language.Danish ? Language.English : Language.Danish].active);
+			Assert.False(menus[other].active);
 			var glow = new HashSet<bool>();
 			for (int i = 0; i < 120; i++) { Engine.Frame(); glow.Add(blink[chosen].transform.GetChild(1).gameObject.active); Assert.True(blink[chosen].transform.GetChild(0).gameObject.active); }
 			Assert.Equal(2, glow.Count);

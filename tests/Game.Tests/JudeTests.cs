@@ -1,3 +1,134 @@
+using UnityEngine;
+using Xunit;
+
 namespace Game.Tests
 {
+	/// <summary>Jude (EnemyStatus jude, tree C0T0) as his scene holds him: his locked door, grab and stab zones, path points.</summary>
+	public class JudeTests : EnemyScene
+	{
+		GameObject player, jude;
+		EnemyStatus status;
+		Door door;
+
+		bool Flag(EnemyFlagIDS id) { return status.Flags[(int)id]; }
+		bool Playing(GameObject g, AnimationType clip) { return g.animation.IsPlaying(AnimationManager.GetAnimationName(clip)); }
+
+		// Jude at the origin, tree on, his door locked; six path points across z (sides z > 0 and z < 0); the player at
+		// `at`, facing +z. Wake() loads them.
+		void Scene(Vector3 at)
+		{
+			player = Player(at);
+			jude = Enemy(EnemyTypeID.jude);
+			status = jude.GetComponent<EnemyStatus>();
+			status.StartWithoutBT = false;
+			// His walking clips loop, as his asset's do.
+			status.AnimationObject.animation[AnimationManager.GetAnimationName(AnimationType.judeIdle)].wrapMode = WrapMode.Loop;
+			status.AnimationObject.animation[AnimationManager.GetAnimationName(AnimationType.judeHeadlessIdle)].wrapMode = WrapMode.Loop;
+			GameObject d = Door(new Vector3(10, 0, -10));
+			door = d.GetComponent<Door>();
+			status.LockedDoor = d.transform;
+			jude.GetComponent<EnemyRandomWalk>().SymetricalOnAxis = AxisID.xPositive;
+			RangeTrigger(jude, EnemyTriggerTypeID.grab, 1.5f);
+			RangeTrigger(jude, EnemyTriggerTypeID.stab, 1.5f);
+			PathPoints(EnemyTypeID.jude, new Vector3(-6, 0, 4), new Vector3(0, 0, 4), new Vector3(6, 0, 4),
+				new Vector3(-6, 0, -4), new Vector3(0, 0, -4), new Vector3(6, 0, -4));
+		}
+
+		void Wake(params GameObject[] others)
+		{
+			Load(player, status.LockedDoor.gameObject);
+			Load(others);
+			Load(jude);
+		}
+
+		// The player, in his grab zone in front of him, presses Grab once his zone has seen her; runs until his tree took
+		// the grab (his grabbed clip plays).
+		void GrabHim()
+		{
+			Engine.Frame();
+			Input.Set("Grab", true);
+			Engine.Run(1f, until: () => Playing(status.AnimationObject, AnimationType.judeGrabbed));
+		}
+
+		[Fact]
+		public void WithNothingHoldingHimJudeWalksAtRandomBetweenHisPathPoints()
+		{
+			Scene(new Vector3(0, 0, -20));
+			Wake();
+			float minZ = 0, maxZ = 0;
+			Engine.Run(20f, until: () => { minZ = Mathf.Min(minZ, jude.transform.position.z); maxZ = Mathf.Max(maxZ, jude.transform.position.z); return false; });
+
+			Assert.True(jude.GetComponent<EnemyRandomWalk>().GetIsActive());
+			Assert.True(Playing(status.AnimationObject, AnimationType.judeIdle));
+			// He reached the path points of both sides (within DistanceToWaypoint of z = 4 and z = -4).
+			Assert.True(maxZ > 3f && minZ < -3f, "z went from " + minZ + " to " + maxZ);
+		}
+
+		[Fact]
+		public void GrabbedAtGrabRangeJudeShakesThePlayerOff()
+		{
+			Scene(new Vector3(0, 0, -1.2f));
+			Wake();
+			GrabHim();
+			Assert.True(Flag(EnemyFlagIDS.isGrabed));
+			Assert.True(Playing(status.AnimationObject, AnimationType.judeGrabbed));
+			Assert.True(Playing(player.GetComponent<PlayerRagdollControll>().NormalBodyPlayer, AnimationType.motherGrabNeck));
+			Assert.False(jude.GetComponent<EnemyRandomWalk>().GetIsActive());
+
+			// ShakeOffAfter (2 s) later he throws her off, and walks at random again once his tree has come round to it.
+			Engine.Run(2.5f);
+			Assert.False(Flag(EnemyFlagIDS.isGrabed));
+			Assert.True(Flag(EnemyFlagIDS.isClimbingOff));
+			Engine.Run(1f);
+			Assert.True(jude.GetComponent<EnemyRandomWalk>().GetIsActive());
+		}
+
+		[Fact]
+		public void GrabbedByTheNeckAndStabbedThereJudeLosesHisHeadAndHisDoorUnlocks()
+		{
+			// His head-off parts: JudeHeadOff with the head it flings, the blood and the halo holder (HaloHolder over his
+			// head, its halo CustomHalo and HaloRotation); the mother's animation events point at him.
+			Scene(new Vector3(0, 0, -1.2f));
+			GameObject headPrefab = Make("JudeHead", "Untagged", null, new Vector3(0, -50, 0));
+			headPrefab.AddComponent<Rigidbody>();
+			GameObject haloHold = Make("HaloHold", "Untagged", null, new Vector3(0, 2.3f, 0));
+			GameObject halo = Make("Halo", "Untagged", haloHold.transform, haloHold.transform.position);
+			halo.AddComponent<MeshRenderer>();
+			halo.AddComponent<HaloRotation>();
+			CustomHalo fade = halo.AddComponent<CustomHalo>();
+			fade.ShaderMaterial = new Material((Shader)null);
+			fade.FadeTime = 0.5f;
+			HaloHolder holder = haloHold.AddComponent<HaloHolder>();
+			holder.HaloHeight = 0.5f;
+			GameObject blood = Make("Blood", "Untagged", null, new Vector3(0, 1.5f, 0));
+			blood.AddComponent<Light>();
+			blood.AddComponent<ParticleEmitter>();
+			JudeHeadOff headOff = jude.AddComponent<JudeHeadOff>();
+			headOff.JudeHead = headPrefab;
+			headOff.BloodHolder = blood;
+			headOff.HaloHold = haloHold;
+			holder.Target = status.GetComponent<BTImplementation>().MeshHead;
+			fade.Enemy = jude;
+			GameObject body = player.GetComponent<PlayerRagdollControll>().NormalBodyPlayer;
+			body.AddComponent<MotherAnimationEvents>().Enemy = jude;
+			Wake(headPrefab, blood, haloHold);
+			player.GetComponent<PlayerStatus>().SetIsHoldingGlass(true);
+			Assert.True(door.IsDoorLocked);
+
+			GrabHim();
+			Input.Set("Stab", true);
+			Engine.Frame();
+			Assert.True(Playing(body, AnimationType.motherStabNeck));
+			body.SendMessage("TellEnemyToLooseHead");
+			Engine.Run(0.5f);
+
+			Assert.False(door.IsDoorLocked);
+			Assert.False(Flag(EnemyFlagIDS.isHeadOn));
+			Assert.True(holder.Target.position.y > 1f && holder.Target != status.GetComponent<BTImplementation>().MeshHead);
+			Engine.Run(2f);
+			Assert.True(haloHold == null);
+			Assert.True(jude.GetComponent<EnemyRandomWalk>().GetIsActive());
+			Assert.True(Playing(status.AnimationObject, AnimationType.judeHeadlessIdle));
+		}
+	}
 }

@@ -49,20 +49,27 @@ namespace Game.Tests
 
 		static Material Mat(string name) { return new Material((Shader)null) { name = name }; }
 
-		// Virgil's model: its clips, its puke emitter (PukingAnimationEvents) and its skin with the head in slot 1.
-		static GameObject VirgilModel(Transform virgil)
+		// Virgil's clips as his model holds them: the gestures play once, the rest loop.
+		static Animation VirgilClips(GameObject g)
 		{
-			var model = Make("VirgilModel", parent: virgil, position: virgil.position);
-			var anim = model.AddComponent<Animation>();
+			var anim = g.AddComponent<Animation>();
 			foreach (var c in new[] { "Virgil_Standing_Idle", "Virgil_walk 1", "Virgil_Pointing", "Virgil_Vomiting", "Virgil_Carrying_New", "Virgil_Waving", "Virgil_Drag" })
 			{
 				anim.AddClip(c, 1);
 				anim[c].wrapMode = c.Contains("Point") || c.Contains("Vomit") || c.Contains("Wav") ? WrapMode.Once : WrapMode.Loop;
 			}
+			return anim;
+		}
+
+		// Virgil's model: his clips, his puke emitter (PukingAnimationEvents, off until the clip starts it), his skin with the head in slot 1.
+		static GameObject VirgilModel(Transform virgil)
+		{
+			var model = Make("VirgilModel", parent: virgil, position: virgil.position);
+			VirgilClips(model);
 			model.AddComponent<SkinnedMeshRenderer>().sharedMaterials = new[] { Mat("Body"), Mat("Head") };
 			var puke = Make("Puke", parent: model.transform);
 			model.AddComponent<PukingAnimationEvents>().PukeEmitter = puke.AddComponent<ParticleEmitter>();
-			puke.active = true;
+			puke.GetComponent<ParticleEmitter>().emit = false;
 			return model;
 		}
 
@@ -93,7 +100,6 @@ namespace Game.Tests
 			body.GetComponent<MotherAnimationEvents>().Virgil = virgil;
 			status.SetIsHoldingGlass(true);
 			string stabNeck = AnimationManager.GetAnimationName(AnimationType.motherStabNeck);
-			body.animation.AddClip(stabNeck, 1);
 			int grabs = 0, headEvents = 0;
 			jude.Grab += () => grabs++;
 			jude.HeadEvent += () => headEvents++;
@@ -199,6 +205,125 @@ namespace Game.Tests
 			Assert.True(player.GetComponent<CharacterController>().enabled);
 		}
 
+		[Fact]
+		public void VirgilSyneliaDragsThePlayerAlongAndSetsHerDown()
+		{
+			MakePlayer(new Vector3(0, 0, -10));
+			var virgil = Make("Virgil (Synelia)", position: new Vector3(0, 0, 5));
+			virgil.AddComponent<BoxCollider>().size = Vector3.one * 4;
+			virgil.collider.isTrigger = true;
+			var drag = virgil.AddComponent<Virgil_Synelia>();
+			drag.VirgilModel = VirgilModel(virgil.transform);
+			drag.GrabPoint = drag.PlayerDragLocation = Make("Hand", parent: virgil.transform, position: new Vector3(0, 1, 5.5f)).transform;
+			drag.MoveSpeed = 2; drag.MoveBy = 4;
+			Load(virgil);
+			Engine.Frame();
+			player.transform.position = new Vector3(0, 0, 4);
+			Engine.Run(0.1f);
+			Input.Set("Grab", true);
+			Engine.Run(1f);
+			Assert.Equal(drag.PlayerDragLocation, player.transform.parent);
+			Assert.False(player.GetComponent<CharacterController>().enabled);
+			Assert.True(drag.VirgilModel.animation.IsPlaying("Virgil_Drag"));
+			Assert.True(virgil.transform.position.x > 0.5f);
+			Engine.Run(4f, until: () => !virgil.GetComponent<DragPlayer>());
+
+			Assert.Null(virgil.GetComponent<DragPlayer>());
+			Assert.InRange(virgil.transform.position.x, 3.95f, 4.1f);
+			Assert.Null(player.transform.parent);
+			Assert.True(player.GetComponent<CharacterController>().enabled);
+			Vector3 p = player.transform.position, h = drag.PlayerDragLocation.position;
+			Assert.Equal(0f, Vector3.Distance(p, new Vector3(h.x, 0.6f, h.z + 0.25f)), 2);
+			Assert.True(drag.VirgilModel.animation.IsPlaying("Virgil_Standing_Idle"));
+		}
+
+		[Fact]
+		public void VirgilBlinksInWhenRebekkasFightStartsAndOutWhenSheDies()
+		{
+			MakePlayer(new Vector3(0, 0, -10));
+			var rebekka = Enemy(EnemyTypeID.rebeca, new Vector3(0, 0, 30));
+			Load(rebekka);
+			var virgil = Make("Virgil (Rebekka)", position: new Vector3(5, 0, 5));
+			var blink = virgil.AddComponent<VirgilBlinking>();
+			blink.BlinkInTime = blink.BlinkOutTime = 2;
+			var mesh = Make("Mesh", parent: virgil.transform).AddComponent<SkinnedMeshRenderer>();
+			var glow = Make("Glow", parent: virgil.transform).AddComponent<Light>();
+			var start = Trigger("StartFight", new Vector3(0, 0, 10), Vector3.one * 2);
+			start.AddComponent<TriggerEventHandler>();
+			var wall = Make("ArenaWall", position: new Vector3(0, 0, 12));
+			wall.AddComponent<BoxCollider>().enabled = false;
+			var blocker = wall.AddComponent<RebecaPlayerBlocker>();
+			blocker.StartFightTrigger = start.GetComponent<TriggerEventHandler>();
+			blocker.Rebekka = rebekka;
+			Load(virgil, start, wall);
+			Engine.Run(0.5f);
+			Assert.False(mesh.enabled || glow.enabled);
+
+			player.transform.position = start.transform.position;
+			bool shown = false, hiddenAfterShown = false;
+			Engine.Run(0.1f);
+			Assert.True(wall.collider.enabled);
+			Engine.Run(2.9f, until: () => { hiddenAfterShown |= shown && !mesh.enabled; shown |= mesh.enabled; return false; });
+			Assert.True(hiddenAfterShown);
+			Engine.Run(1.5f);
+			Assert.True(mesh.enabled && glow.enabled);
+
+			for (int i = 0; i < 3; i++) rebekka.GetComponent<EnemyHealth>().TakeDamage();
+			Engine.Frame();
+			Assert.False(wall.collider.enabled);
+			bool hidden = false;
+			Engine.Run(4f, until: () => { hidden |= virgil && !mesh.enabled; return !virgil; });
+			Assert.True(hidden);
+			Assert.False(virgil);
+		}
+
+		[Fact]
+		public void VirgilTurnsHisHeadAboutTheVerticalWhileThePlayerIsBelowAndInFront()
+		{
+			var walker = Make("Player", "Player", position: new Vector3(3, 0, 10));
+			var virgil = Make("Virgil", position: new Vector3(0, 1.8f, 5));
+			var head = Make("Head", parent: virgil.transform, position: new Vector3(0, 1.8f, 5));
+			virgil.AddComponent<RotateHead>().MyHead = head;
+			Load(walker, virgil);
+			Engine.Frame();
+			Vector3 away = head.transform.position - walker.transform.position;
+			Vector3 forward = head.transform.forward;
+			Assert.Equal(0f, forward.y, 4);
+			Assert.Equal(0f, Vector3.Angle(forward, new Vector3(away.x, 0, away.z)), 1);
+
+			Quaternion kept = head.transform.rotation;
+			walker.transform.position = new Vector3(-3, 0, 0);
+			Engine.Run(0.1f);
+			Assert.Equal(kept, head.transform.rotation);
+		}
+
+		[Fact]
+		public void VirgilWavesWhenThePlayerComesThenGoesBackToHisIdle()
+		{
+			var walker = Make("Player", "Player", position: new Vector3(0, 0, -10));
+			walker.AddComponent<CharacterController>();
+			var crate = Make("Crate", position: new Vector3(0, 0, 10));
+			crate.AddComponent<BoxCollider>();
+			var virgil = Trigger("Virgil", Vector3.zero, Vector3.one * 4);
+			var anim = VirgilClips(virgil);
+			var change = virgil.AddComponent<VirgilChangeAnimation>();
+			change.Enabled = true;
+			change.StartAnim = AnimationType.virgilIdle;
+			change.NewAnim = AnimationType.virgilWaving;
+			Load(walker, crate, virgil);
+			Engine.Frame();
+			crate.transform.position = Vector3.zero;
+			Engine.Run(0.1f);
+			Assert.False(anim.IsPlaying("Virgil_Waving") || anim.IsPlaying("Virgil_Standing_Idle"));
+
+			walker.transform.position = Vector3.zero;
+			Engine.Run(0.1f);
+			Assert.True(anim.IsPlaying("Virgil_Waving"));
+			Engine.Run(1f);
+			Assert.False(anim.IsPlaying("Virgil_Waving"));
+			Assert.True(anim.IsPlaying("Virgil_Standing_Idle"));
+		}
+
 		// A "DemonAndChild" group as the scene holds it: asleep, with its wake trigger awake beside it (Unity 3 activity is per object).
 		static GameObject DemonGroup(string name, Vector3 at, GameObject door, out GameObject wake)
 		{
@@ -215,22 +340,12 @@ namespace Game.Tests
 			return demon;
 		}
 
-		static GameObject Door(Vector3 at)
-		{
-			var door = Trigger("Door", at, new Vector3(1, 2, 2));
-			var parts = new[] { Make("Panel", parent: door.transform, position: at), Make("Visible", parent: door.transform, position: at), Make("Nob", parent: door.transform, position: at) };
-			parts[1].AddComponent<DoorVisibility>();
-			var d = door.AddComponent<Door>();
-			d.DoorObject = parts[0]; d.DoorVisible = parts[1]; d.DoorNob = parts[2]; d.PlayerPosition = parts[2].transform;
-			Activate(door, parts[0], parts[1], parts[2]);
-			return door;
-		}
-
 		[Fact]
 		public void DemonWakesDragsItsChildThroughTheDoorBlinksAndGoesWhenTheDoorCloses()
 		{
 			MakePlayer(new Vector3(0, 0, -20));
 			var door = Door(new Vector3(14, 0, 0));
+			Load(door);
 			var exit = Trigger("ExitZone", new Vector3(18, 0, 0), Vector3.one);
 			exit.AddComponent<DoorExitZone>().DoorCollider = door;
 			Activate(exit);
@@ -262,11 +377,13 @@ namespace Game.Tests
 		{
 			MakePlayer(new Vector3(0, 0, -20));
 			var door = Door(new Vector3(14, 0, 0));
+			Load(door);
 			GameObject wake5, wake6;
 			var five = DemonGroup("DemonAndChild 5", new Vector3(10, 0, 0), door, out wake5);
 			var six = DemonGroup("DemonAndChild 6", new Vector3(10, 0, 0), door, out wake6);
 			Engine.Frame();
 			status.EyeStabbing();
+			Engine.Run(1.1f);
 			status.EyeStabbing();
 			Assert.True(status.IsBlind());
 			player.transform.position = wake5.transform.position;
