@@ -11,12 +11,11 @@ public class WeaponImitation : MonoBehaviour {
 	
 	// Use this for initialization
 	void Start () {
-	
+		_enemyStatus = EnemyObj.GetComponent<EnemyStatus>();
 	}
 	
 	// Update is called once per frame
 	void Update () {
-		// SetEnemyStatus must run before the first Update.
 		if( _enemyStatus.Flags[46] ){
 			_angle += Time.deltaTime * speed;
 			// _angle keeps growing, so each frame turns farther than the last.

@@ -264,7 +264,7 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 	
 	#region Tick
 	/// <summary>
-	/// Records the context and tick time, then ticks the root sequence.
+	/// Records the context and tick time, then ticks the root selector.
 	/// </summary>
 	public override Behave.Runtime.BehaveResult Tick(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 		activeContext = (BLBehaviourLibrary.ContextType)sender.ActiveContext;
@@ -281,7 +281,7 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 
 	#region Reset
 	/// <summary>
-	/// Clears the debug state, then resets the whole tree through the root sequence, which in turn
+	/// Clears the debug state, then resets the whole tree through the root selector, which in turn
 	/// calls every leaf's reset handler.
 	/// </summary>
 	public override void Reset(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
@@ -2674,11 +2674,11 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 	}
 	#endregion
 
-	#region Selector0
-	#region Selector0
+	#region Sequence0
+	#region Sequence0
 	/// <summary>
-	/// Selector over IsAtGrabRange, IsGrabed, CanPassWall, GrabPlayer and MoveToDestination, tried
-	/// in that order. A child's Failure advances idx0 and reports Running, so the next child is
+	/// Sequence of IsAtGrabRange, IsGrabed, CanPassWall, GrabPlayer and MoveToDestination, run in
+	/// that order. A child's Success advances idx0 and reports Running, so the next child is
 	/// tried on the next tick, not within this call.
 	/// </summary>
 	private Behave.Runtime.BehaveResult Tick0(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
@@ -2690,8 +2690,7 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 			case 2: res = Tick3(agent, sender, data); break;
 			case 3: res = Tick4(agent, sender, data); break;
 			case 4: res = Tick8(agent, sender, data); break;
-			// An out-of-range idx0 resets and fails the selector, the same as all children
-			// failing.
+			// An out-of-range idx0 resets and ends the sequence as if all children succeeded.
 			default:
 				Reset0(agent, sender, data);
 				return Behave.Runtime.BehaveResult.Success;
@@ -2699,8 +2698,8 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 		switch (res) {
 			case Behave.Runtime.BehaveResult.Success:
 				++idx0;
-				// 5 is the child count. Once every child has failed, the selector resets and
-				// fails, which fails the root sequence.
+				// 5 is the child count. Once every child has succeeded, the sequence resets and
+				// succeeds, which ends the root selector's pass.
 				if (idx0 >= 5) {
 					Reset0(agent, sender, data);
 					return Behave.Runtime.BehaveResult.Success;
@@ -2830,11 +2829,11 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 	#endregion
 	#endregion
 
-	#region Selector5
-	#region Selector5
+	#region Sequence5
+	#region Sequence5
 	/// <summary>
-	/// Selector over negated IsAttached, NoPassWall and Idle. It succeeds on the first tick only if
-	/// IsAttached fails; otherwise NoPassWall and then Idle get one tick each at the earliest.
+	/// Sequence of negated IsAttached, NoPassWall and Idle: while the player is not attached, the
+	/// wall is closed and Synelia idles, each child getting one tick at the earliest.
 	/// </summary>
 	private Behave.Runtime.BehaveResult Tick5(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 		SetActiveComponent(5);
@@ -2850,7 +2849,7 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 		switch (res) {
 			case Behave.Runtime.BehaveResult.Success:
 				++idx5;
-				// 3 is the child count of Selector5.
+				// 3 is the child count of Sequence5.
 				if (idx5 >= 3) {
 					Reset5(agent, sender, data);
 					return Behave.Runtime.BehaveResult.Success;
@@ -2995,11 +2994,11 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 	#endregion
 	#endregion
 
-	#region Selector11
-	#region Selector11
+	#region Sequence11
+	#region Sequence11
 	/// <summary>
-	/// Selector over IsOnOtherSide then Idle, and the first child of the root sequence. If both
-	/// fail, the whole tree fails for this pass.
+	/// Sequence of IsOnOtherSide then Idle, and the first branch of the root selector: once on the
+	/// other side, Synelia only idles.
 	/// </summary>
 	private Behave.Runtime.BehaveResult Tick11(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 		SetActiveComponent(11);
@@ -3014,7 +3013,7 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 		switch (res) {
 			case Behave.Runtime.BehaveResult.Success:
 				++idx11;
-				// 2 is the child count of Selector11.
+				// 2 is the child count of Sequence11.
 				if (idx11 >= 2) {
 					Reset11(agent, sender, data);
 					return Behave.Runtime.BehaveResult.Success;
@@ -3037,13 +3036,12 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 	#endregion
 	#endregion
 
-	#region Sequence12
-	#region Sequence12
+	#region Selector12
+	#region Selector12
 	/// <summary>
-	/// Root sequence, run in the order Tick11, Tick13, Tick17, Tick0, Tick5. A child's Success
-	/// moves idx12 on but reports Running, so each child gets its own tick. A pass with no Running
-	/// children still takes at least 5 root ticks, and any child Failure fails the whole sequence
-	/// at once.
+	/// Root selector, trying the branches Tick11, Tick13, Tick17, Tick0, Tick5 in priority order. A
+	/// child's Failure moves idx12 on but reports Running, so each child gets its own tick, and the
+	/// first child Success ends the pass.
 	/// </summary>
 	private Behave.Runtime.BehaveResult Tick12(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 		SetActiveComponent(12);
@@ -3054,8 +3052,8 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 			case 2: res = Tick17(agent, sender, data); break;
 			case 3: res = Tick0(agent, sender, data); break;
 			case 4: res = Tick5(agent, sender, data); break;
-			// Only reached if idx12 is outside 0..4. It is treated as a finished sequence and
-			// reported as Success after a reset.
+			// Only reached if idx12 is outside 0..4. It is treated as a finished selector and
+			// reported as Failure after a reset.
 			default:
 				Reset12(agent, sender, data);
 				return Behave.Runtime.BehaveResult.Failure;
@@ -3063,7 +3061,7 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 		switch (res) {
 			case Behave.Runtime.BehaveResult.Failure:
 				// The next child is ticked on the following call, not in this one. When idx12
-				// reaches 5, all children have succeeded and the sequence resets for the next
+				// reaches 5, all children have failed and the selector resets for the next
 				// pass.
 				++idx12;
 				if (idx12 >= 5) {
@@ -3082,7 +3080,7 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 
 	/// <summary>
 	/// Resets every child subtree regardless of which ones ran, so each child starts with its init
-	/// flag set and its selector index at 0 on the next pass.
+	/// flag set and its sequence index at 0 on the next pass.
 	/// </summary>
 	private void Reset12(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 		idx12 = 0;
@@ -3095,11 +3093,11 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 	#endregion
 	#endregion
 
-	#region Selector13
-	#region Selector13
+	#region Sequence13
+	#region Sequence13
 	/// <summary>
-	/// Selector over IsAtDestination then ReleasePlayer. ReleasePlayer is only ticked after
-	/// IsAtDestination has failed.
+	/// Sequence of IsAtDestination then ReleasePlayer. ReleasePlayer is only ticked after
+	/// IsAtDestination has succeeded.
 	/// </summary>
 	private Behave.Runtime.BehaveResult Tick13(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 		SetActiveComponent(13);
@@ -3114,7 +3112,7 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 		switch (res) {
 			case Behave.Runtime.BehaveResult.Success:
 				++idx13;
-				// 2 is the child count of Selector13.
+				// 2 is the child count of Sequence13.
 				if (idx13 >= 2) {
 					Reset13(agent, sender, data);
 					return Behave.Runtime.BehaveResult.Success;
@@ -3185,7 +3183,7 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 
 	#region Action16
 	/// <summary>
-	/// Negated IsAttached (action 73) inside Selector5. Running is passed through unchanged, and
+	/// Negated IsAttached (action 73) inside Sequence5. Running is passed through unchanged, and
 	/// only the two final results are swapped.
 	/// </summary>
 	private Behave.Runtime.BehaveResult Tick16(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
@@ -3195,7 +3193,7 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 		init16 = !(res == Behave.Runtime.BehaveResult.Running);
 
 		// Inverts the IsAttached result: Failure from the agent becomes Success here and Success
-		// becomes Failure. Selector5 therefore ends successfully on this first child whenever
+		// becomes Failure. Sequence5 therefore goes on past this first child only while
 		// IsAttached fails. Tick18 ticks the same action id 73 without inverting it.
 		if (res == Behave.Runtime.BehaveResult.Failure) {
 			Reset16(agent, sender, data);
@@ -3213,10 +3211,10 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 	}
 	#endregion
 
-	#region Selector17
-	#region Selector17
+	#region Sequence17
+	#region Sequence17
 	/// <summary>
-	/// Selector over IsAttached, then MoveToDestination. Its children use action ids 73 and 69,
+	/// Sequence of IsAttached, then MoveToDestination. Its children use action ids 73 and 69,
 	/// which are also ticked by Tick16 and Tick8, so those handlers are called from two places in
 	/// the tree.
 	/// </summary>
@@ -3233,7 +3231,7 @@ public class BTBehaviourLibraryC0T3 : Behave.Runtime.Tree
 		switch (res) {
 			case Behave.Runtime.BehaveResult.Success:
 				++idx17;
-				// 2 is the child count of Selector17.
+				// 2 is the child count of Sequence17.
 				if (idx17 >= 2) {
 					Reset17(agent, sender, data);
 					return Behave.Runtime.BehaveResult.Success;

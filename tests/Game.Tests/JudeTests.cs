@@ -130,5 +130,66 @@ namespace Game.Tests
 			Assert.True(jude.GetComponent<EnemyRandomWalk>().GetIsActive());
 			Assert.True(Playing(status.AnimationObject, AnimationType.judeHeadlessIdle));
 		}
+	
+		[Fact]
+		public void AnActivationTriggerTurnsJudesTreeOnAndShowsHimAndTurnsAnotherEnemyOff()
+		{
+			Scene(new Vector3(0, 0, -20));
+			status.StartWithoutBT = true;
+			GameObject other = Enemy(EnemyTypeID.rebeca, new Vector3(0, 0, 30));
+			other.GetComponent<EnemyStatus>().StartWithoutBT = false;
+			Animation otherClips = other.GetComponent<EnemyStatus>().AnimationObject.animation;
+			GameObject trigger = Make("ActivationTrigger", "Untagged", null, new Vector3(0, 0, -10));
+			trigger.AddComponent<BoxCollider>().size = new Vector3(4, 4, 1);
+			trigger.collider.isTrigger = true;
+			EnemyActivationTrigger activation = trigger.AddComponent<EnemyActivationTrigger>();
+			activation.IncludeMesh = true;
+			activation.EnemyActivate = jude.transform;
+			activation.EnemyDeactivate = other.transform;
+			Wake(trigger, other);
+			Renderer head = status.GetComponent<BTImplementation>().MeshHead.renderer;
+			Engine.Run(1f);
+			Assert.False(jude.GetComponent<BTImplementation>().enabled);
+			Assert.False(head.enabled);
+			// Rebeca, not yet aggressive, idles (her tree's IsAgressive failing starts her idle clip).
+			Assert.True(otherClips.IsPlaying(AnimationManager.GetAnimationName(AnimationType.rebecaIdle)));
+
+			player.transform.position = new Vector3(0, 0, -10);
+			Engine.Run(1.5f);
+			Assert.True(head.enabled);
+			Assert.True(jude.GetComponent<EnemyRandomWalk>().GetIsActive());
+			Assert.Null(other.GetComponent<BTImplementation>());
+			Assert.False(otherClips.IsPlaying(AnimationManager.GetAnimationName(AnimationType.rebecaIdle)));
+		}
+
+		[Fact]
+		public void JudesReachTriggerEndsHisWaitForThePlayer()
+		{
+			Scene(new Vector3(0, 0, -20));
+			GameObject wall = Make("Wall", "SyneliaWall", null, new Vector3(0, 0, -12));
+			wall.AddComponent<BoxCollider>().isTrigger = true;
+			GameObject trigger = Make("ReachTrigger", "Untagged", null, new Vector3(3, 0, -10));
+			trigger.AddComponent<BoxCollider>().size = new Vector3(8, 4, 1);
+			trigger.collider.isTrigger = true;
+			trigger.AddComponent<EnemyReachTrigger>().Enemy = jude.transform;
+			GameObject carrier = Make("Carrier", "Untagged", null, player.transform.position);
+			carrier.AddComponent<BoxCollider>();
+			Wake(wall, trigger, carrier);
+			// He waits for the player (awaitPlayer: no script of the game sets it; his cut-scene would); she is carried, her
+			// controls off, and what carries her enters the trigger (it takes any collider).
+			Engine.Frame();
+			status.Flags[(int)EnemyFlagsID.awaitPlayer] = true;
+			player.transform.parent = carrier.transform;
+			player.GetComponent<PlayerStatus>().ToggleControl(false, true, false);
+
+			carrier.transform.position = new Vector3(0, 0, -10);
+			Engine.Run(0.1f);
+			Assert.False(status.Flags[(int)EnemyFlagsID.awaitPlayer]);
+			Assert.True(status.Flags[(int)EnemyFlagsID.judeIsCutScene]);
+			Assert.Null(player.transform.parent);
+			Assert.InRange(Vector3.Angle(player.transform.forward, Vector3.right), 0f, 1f);
+			Assert.True(player.GetComponent<CharacterController>().enabled && player.GetComponent<MouseLook>().enabled);
+			Assert.False(wall.collider.isTrigger);
+		}
 	}
 }

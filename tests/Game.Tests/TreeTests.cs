@@ -79,20 +79,101 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void SyneliasTreeStandsHerStillAndOpensHerWall()
+		public void SyneliasTreeTicksAtItsFrequencyAndStandsHerStillWhileNothingHolds()
 		{
+			// Her wall, which her tree opens and closes (CanPassWall, NoPassWall).
 			GameObject wall = Make("Wall", "SyneliaWall", null, new Vector3(0, 0, 10));
 			wall.AddComponent<BoxCollider>();
 			Scene(EnemyTypeID.synelia, wall);
 			Load(status.SyneliaDestination.gameObject);
-			// Root sequence 12: 11 (not on the other side: Idle), 13, 17, 0 (not grabbing: CanPassWall), 5.
 			Set(EnemyFlagIDS.isMoving, true);
 
-			Engine.Frame();
-			for (int i = 0; i < 60; i++) { Engine.Frame(); System.Console.WriteLine("DBG " + TreeOf(enemy).LastTickedAction + " " + wall.collider.isTrigger); }
 			Assert.InRange(TicksInASecond(), 36, 41);
 			Assert.False(Flag(EnemyFlagIDS.isMoving));
-			Assert.True(wall.collider.isTrigger);
+			Assert.False(enemy.GetComponent<EnemyRandomWalk>().GetIsActive());
+		}
+	
+		// Jude at the origin (tree on or off) with his grab and stab zones and path points; the player, holding her glass,
+		// in both zones in front of him.
+		void JudeScene(bool tree)
+		{
+			player = Player(new Vector3(0, 0, -1.2f));
+			enemy = Enemy(EnemyTypeID.jude);
+			status = enemy.GetComponent<EnemyStatus>();
+			status.StartWithoutBT = !tree;
+			enemy.GetComponent<EnemyRandomWalk>().SymetricalOnAxis = AxisID.xPositive;
+			RangeTrigger(enemy, EnemyTriggerTypeID.grab, 1.5f);
+			RangeTrigger(enemy, EnemyTriggerTypeID.stab, 1.5f);
+			PathPoints(EnemyTypeID.jude, new Vector3(-4, 0, 4), new Vector3(4, 0, 4), new Vector3(-4, 0, -4), new Vector3(4, 0, -4));
+			Load(player, enemy);
+			player.GetComponent<PlayerStatus>().SetIsHoldingGlass(true);
+			Engine.Frame();
+		}
+
+		[Fact]
+		public void JudesTreeReadsTheStabRangeStabAndStunThatTheHelpersSetUnderTheirOwnNames()
+		{
+			JudeScene(true);
+			Engine.Run(1f);
+			Assert.True(enemy.GetComponent<EnemyRandomWalk>().GetIsActive());
+
+			// The stab zone (EnemyFlagsID.readyToStab) and EnemyStab's hit (stabTriggerIsStabed) make node 21's IsAtStabRange
+			// and IsStabed succeed: Stun plays his stunned clip, and EnemyStab's stun (isStuned) is what IsStunned reads.
+			Input.Set("Stab", true);
+			Engine.Run(1f, until: () => status.AnimationObject.animation.IsPlaying(AnimationManager.GetAnimationName(AnimationType.judePunched)));
+			Assert.True(Flag(EnemyFlagIDS.isStunned));
+			float stunned = Time.time;
+
+			// IsStunned succeeding runs node 30: Idle stops his walk, UnStun ends the stun long before StunLength (3 s).
+			Engine.Run(1f, until: () => !Flag(EnemyFlagIDS.isStunned));
+			Assert.InRange(Time.time - stunned, 0f, 0.5f);
+			Assert.False(enemy.GetComponent<EnemyRandomWalk>().GetIsActive());
+			Assert.False(Flag(EnemyFlagIDS.isStabed));
+		}
+
+		[Fact]
+		public void AResetClearsJudesGrabAndStunAndStopsTheirCoroutines()
+		{
+			JudeScene(false);
+			Input.Set("Grab", true);
+			Engine.Frame();
+			Assert.True(Flag(EnemyFlagIDS.isGrabed));
+			status.StartShakeOff();
+			status.StartStun();
+			Engine.Run(1f);
+
+			status.Reset();
+			Assert.False(Flag(EnemyFlagIDS.isGrabed));
+			Assert.False(Flag(EnemyFlagIDS.isStunned));
+
+			// Stunned anew after the reset: the first stun, had it gone on, would end this one at 3 s; the shake-off at 2 s
+			// would have thrown the player off (isClimbingOff).
+			Engine.Run(0.5f);
+			status.StartStun();
+			Engine.Run(2f);
+			Assert.True(Flag(EnemyFlagIDS.isStunned));
+			Assert.False(Flag(EnemyFlagIDS.isClimbingOff));
+		}
+	
+		[Fact]
+		public void RebecasWeaponSwingsRoundHerWhilePreparedToPunchThenStops()
+		{
+			GameObject weapon = Make("Weapon", "Untagged", null, new Vector3(2, 0, 0));
+			Scene(EnemyTypeID.rebeca);
+			WeaponImitation swing = weapon.AddComponent<WeaponImitation>();
+			swing.EnemyObj = enemy.transform;
+			swing.speed = 4f;
+			Load(weapon);
+			Engine.Frame();
+			// Her punch preparation (EnemyStatusFlags.PREPARE_TO_PUNCH, the tree's IsPreparedToPunch).
+			Set(EnemyFlagIDS.isPreparedToPunch, true);
+			Engine.Run(0.3f);
+			Assert.NotEqual(new Vector3(2, 0, 0), weapon.transform.position);
+			Assert.InRange(Vector3.Distance(weapon.transform.position, enemy.transform.position), 1.99f, 2.01f);
+
+			// Once its angle passes pi times its distance (2π), it stops the attack.
+			Engine.Run(2f, until: () => !Flag(EnemyFlagIDS.isPreparedToPunch));
+			Assert.False(Flag(EnemyFlagIDS.isPreparedToPunch));
 		}
 	}
 }

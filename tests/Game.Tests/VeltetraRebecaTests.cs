@@ -1,20 +1,17 @@
 using System;
 using UnityEngine;
 using Xunit;
-using Xunit.Abstractions;
 
 namespace Game.Tests
 {
+	/// <summary>Veltetra (tree C0T1) and Rebeca (tree C0T2), each fought from her trigger on, as the player plays it.</summary>
 	public class VeltetraRebecaTests : EnemyScene
 	{
-		readonly ITestOutputHelper log;
-		public VeltetraRebecaTests(ITestOutputHelper log) { this.log = log; }
+		GameObject player, enemy;
+		EnemyStatus status;
 
-		GameObject player, veltetra, floor;
-		Light deathLight;
-
-		// The player as EnemyScene builds her, with what the enemy scripts reach through her: the reach target
-		// (MoveIKTarget), the arm bones of the IK, the mother's animation events, the shard in hand.
+		// The player as EnemyScene builds her, with what the enemy scripts reach through her: the reach target, the arm
+		// bones of the IK, the mother's animation events and clips, the knock-down ragdoll; she holds the shard.
 		GameObject MakePlayer(Vector3 at)
 		{
 			GameObject p = Player(at);
@@ -23,9 +20,13 @@ namespace Game.Tests
 			p.GetComponent<PlayerStatus>().ReachTarget = reach.transform;
 			Transform[] arm = new Transform[3];
 			for (int i = 0; i < 3; i++)
-				arm[i] = Make("Arm" + i, "Untagged", i == 0 ? p.transform : arm[i - 1], at + new Vector3(0.3f, 1.4f - 0.1f * i, 0.3f * i)).transform;
+				arm[i] = Make("Arm" + i, "Untagged", i == 0 ? p.transform : arm[i - 1], at + new Vector3(0.3f, 0.4f - 0.1f * i, 0.3f * i)).transform;
 			p.GetComponent<MyIKSolver>().bones = arm;
-			p.transform.Find("NormalBody").gameObject.AddComponent<MotherAnimationEvents>();
+			GameObject body = p.transform.Find("NormalBody").gameObject;
+			body.AddComponent<MotherAnimationEvents>();
+			foreach (AnimationType t in new[] { AnimationType.motherGrabNeck, AnimationType.motherStabNeck, AnimationType.motherBackStabOne,
+				AnimationType.motherBackStabTwo, AnimationType.motherBackStabThree, AnimationType.motherBackStabFour })
+				body.animation.AddClip(AnimationManager.GetAnimationName(t), 0.5f);
 			Transform head = p.transform.Find("Head");
 			head.Find("Main Camera").gameObject.AddComponent<CameraEffects>();
 			PlayerRagdollControll ragdoll = p.GetComponent<PlayerRagdollControll>();
@@ -37,6 +38,8 @@ namespace Game.Tests
 			return p;
 		}
 
+		static GameObject Prefab(GameObject g) { Engine.Prefab(g); return g; }
+
 		static GameObject Box(string name, Vector3 at, Vector3 size, bool trigger, Transform parent = null, string layer = null)
 		{
 			GameObject g = Make(name, "Untagged", parent, at);
@@ -46,188 +49,357 @@ namespace Game.Tests
 			return g;
 		}
 
-		static GameObject Trigger(TriggerID id, Vector3 at, Vector3 size)
+		// A floor plate the player steps on: a TriggerEventHandler of the id.
+		static GameObject Plate(TriggerID id, float z)
 		{
-			GameObject g = Box(id.ToString(), at, size, true, null, "Trigger");
+			GameObject g = Box(id.ToString(), new Vector3(0, 0.2f, z), new Vector3(6, 0.4f, 1), true, null, "Trigger");
 			g.AddComponent<TriggerEventHandler>().ThisTriggerID = id;
 			return g;
 		}
 
-		// Veltetra as her scene holds her: hidden far off until her spawn trigger, her tree on; the jump-on
-		// trigger over her back with its spots, the hitbox in front, her audio events on the body, the
-		// bleeding on the root, and the door that she locks with its death light.
-		GameObject MakeVeltetra(Vector3 at)
+		static SoundSource Sound(string name)
 		{
-			GameObject v = Enemy(EnemyTypeID.veltetra, at);
-			EnemyStatus s = v.GetComponent<EnemyStatus>();
-			s.IsSpawned = false; s.StartWithoutBT = false;
-			v.GetComponent<EnemySpawn>().SpawnDistanceMultiplier = 3;
-			v.GetComponent<EnemyMovement>().PlayerRotationSpeed = 0.5f;
-			v.GetComponent<EnemyMovement>().LookAtHeight = 0;
-			v.rigidbody.drag = 2;
-			GameObject door = Make("VeltetrasDoor", "Untagged", null, new Vector3(0, 1, 40));
-			door.AddComponent<VeltetrasDoor>().VeltetraDeathLight = deathLight = Make("DeathLight", "Untagged", door.transform).AddComponent<Light>();
-			deathLight.enabled = false;
-			s.LockedDoor = door.transform;
-			v.GetComponent<BoxCollider>().size = new Vector3(1.2f, 2f, 2.4f);
-			GameObject jump = Box("JumpOn", at + new Vector3(0, 0.3f, -1.7f), new Vector3(1.5f, 1.6f, 1.2f), true, v.transform, "EnemyTrigger");
-			EnemyJumpOnTrigger j = jump.AddComponent<EnemyJumpOnTrigger>();
-			j.JumpSpot = Make("JumpSpot", "Untagged", v.transform, at + new Vector3(0, 0.7f, -1.3f)).transform;
-			j.AttachTo = Make("AttachTo", "Untagged", v.transform, at + new Vector3(0, 0.7f, -0.5f)).transform;
-			j.LookAtPos = Make("LookAtPos", "Untagged", v.transform, at + new Vector3(0, 0.8f, 1f)).transform;
-			j.WeakPoint = Make("Back", "Untagged", v.transform, at + new Vector3(0, 1f, -0.8f)).transform;
-			Box("Horns", at + new Vector3(0, 0.3f, 1.4f), new Vector3(1, 1, 0.6f), true, v.transform, "EnemyTrigger").AddComponent<EnemyAttackTrigger>().PunchType = PunchID.punch2;
-			v.transform.Find("Body").gameObject.AddComponent<VeltetraAudioEvents>();
-			GameObject blood = Make("BloodEffect");
-			blood.AddComponent<ParticleEmitter>(); blood.AddComponent<BloodSquirt>();
-			VeltetraBleed bleed = v.AddComponent<VeltetraBleed>();
-			bleed.BloodEffect = blood;
-			bleed.BloodPositions = new[] { Make("Wound0", "Untagged", v.transform, at + Vector3.up * 2).transform, Make("Wound1", "Untagged", v.transform, at + Vector3.up * 2).transform, Make("Wound2", "Untagged", v.transform, at + Vector3.up * 2).transform };
-			return v;
+			GameObject g = Make(name);
+			AudioSource src = g.AddComponent<AudioSource>();
+			src.clip = AudioClip.Create(name, 44100, 1, 44100, false);
+			SoundSource s = g.AddComponent<SoundSource>();
+			s.cycleAutomaticly = false; s.sources = new[] { src };
+			Activate(g);
+			return s;
 		}
 
-		GameObject rebeca, blocker;
+		static GameObject Floor() { return Box("Floor", new Vector3(0, -0.5f, 0), new Vector3(100, 1, 100), false, null, "Train"); }
 
-		static GameObject Prefab(GameObject g) { Engine.Prefab(g); return g; }
-
-		// Rebeca as her arena holds her, built facing +z and then turned to face the player (-z): the neck grab
-		// zone, the belly stab zone and the melee zone in front, the beak hitbox, the jump-on trigger on her back,
-		// her animation events on the body, the bleeding (belly and back), the dead textures, the head that flies off.
-		GameObject MakeRebeca(Vector3 at)
+		// The jump-on trigger over the rump (built facing +z from at), with its spots: the rider sits just behind the
+		// body, looking along it, parented to the neck.
+		static EnemyJumpOnTrigger JumpOn(GameObject e, Vector3 at, float rump)
 		{
-			GameObject r = Enemy(EnemyTypeID.rebeca, at);
-			EnemyStatus s = r.GetComponent<EnemyStatus>();
-			s.StartWithoutBT = false;
-			r.GetComponent<EnemySpawn>().StartWithoutMesh = false;
-			r.GetComponent<BoxCollider>().size = new Vector3(1.2f, 2f, 1.6f);
-			r.rigidbody.drag = 2;
-			EnemyAttack attack = r.GetComponent<EnemyAttack>();
-			attack.ChargeAttackRangeMin = 0.3f; attack.ChargeAttackRangeMax = 8;
-			r.GetComponent<EnemyMovement>().RotationSpeed = 2;
-			Transform neck = r.GetComponent<EnemyGrab>().WeakPoint;
-			GameObject grab = Box("NeckZone", at + new Vector3(0, 0.5f, 1.3f), new Vector3(1.2f, 1.4f, 1f), true, r.transform, "EnemyTrigger");
-			EnemyRangeTrigger g = grab.AddComponent<EnemyRangeTrigger>(); g.TriggerType = EnemyTriggerTypeID.grab; g.WeakPoint = neck;
-			GameObject belly = Box("BellyZone", at + new Vector3(0, 0f, 1.2f), new Vector3(1f, 1f, 1f), true, r.transform, "EnemyTrigger");
-			belly.AddComponent<EnemyRangeTrigger>().TriggerType = EnemyTriggerTypeID.stab;
-			GameObject melee = Box("MeleeZone", at + new Vector3(0, 0.2f, 2f), new Vector3(2f, 1.6f, 2.5f), true, r.transform, "EnemyTrigger");
-			melee.AddComponent<EnemyRangeTrigger>().TriggerType = EnemyTriggerTypeID.meleeAttack;
-			EnemyAttackTrigger beak = Box("Beak", at + new Vector3(0, 0.6f, 1.3f), new Vector3(0.6f, 0.6f, 1f), true, r.transform, "EnemyTrigger").AddComponent<EnemyAttackTrigger>();
-			beak.PunchType = PunchID.punch2; beak.Punch2Type = Punch2Id.weapon;
-			GameObject jump = Box("JumpOn", at + new Vector3(0, 0.3f, -1.5f), new Vector3(1.5f, 1.6f, 1.2f), true, r.transform, "EnemyTrigger");
-			EnemyJumpOnTrigger j = jump.AddComponent<EnemyJumpOnTrigger>();
-			j.JumpSpot = Make("JumpSpot", "Untagged", r.transform, at + new Vector3(0, 0.7f, -1.1f)).transform;
-			j.AttachTo = Make("AttachTo", "Untagged", r.transform, at + new Vector3(0, 0.7f, -0.5f)).transform;
-			j.LookAtPos = Make("LookAtPos", "Untagged", r.transform, at + new Vector3(0, 0.8f, 0.6f)).transform;
-			j.WeakPoint = Make("Back", "Untagged", r.transform, at + new Vector3(0, 1f, -0.6f)).transform;
-			r.transform.Find("Body").gameObject.AddComponent<RebecaAnimationEvent>();
-			GameObject blood = Make("Blood"); blood.AddComponent<ParticleEmitter>(); blood.AddComponent<BloodSquirt>(); Prefab(blood);
-			TummyBleed tummy = r.AddComponent<TummyBleed>(); tummy.BloodEffect = blood;
-			tummy.BloodPositions = new[] { Make("Tummy0", "Untagged", r.transform, at + new Vector3(0, 0, 0.8f)).transform, Make("Tummy1", "Untagged", r.transform, at + new Vector3(0, 0, 0.8f)).transform };
-			VeltetraBleed back = r.AddComponent<VeltetraBleed>(); back.BloodEffect = blood;
-			back.BloodPositions = new[] { Make("Back0", "Untagged", r.transform, at + Vector3.up).transform, Make("Back1", "Untagged", r.transform, at + Vector3.up).transform, Make("Back2", "Untagged", r.transform, at + Vector3.up).transform };
-			EnemyChangeTexture tex = r.AddComponent<EnemyChangeTexture>();
-			tex.MeshObj = r.transform.Find("Body");
-			tex.MeshObj.gameObject.AddComponent<SkinnedMeshRenderer>().sharedMaterials = new[] { new Material((Shader)null), new Material((Shader)null) };
-			tex.DeadOnlyBack = new Texture2D(); tex.DeadOnlyTummy = new Texture2D();
-			GameObject head = Make("FlyingHead"); head.AddComponent<Rigidbody>(); Prefab(head);
-			GameObject bloodHolder = Make("NeckBlood", "Untagged", r.transform, at + Vector3.up * 1.8f);
-			bloodHolder.AddComponent<ParticleEmitter>(); bloodHolder.AddComponent<Light>();
-			JudeHeadOff off = Make("HeadCut", "Untagged", r.transform, at + Vector3.up * 1.8f).AddComponent<JudeHeadOff>();
-			off.JudeHead = head; off.BloodHolder = bloodHolder;
-			r.transform.rotation = Quaternion.Euler(0, 180, 0);
-			return r;
+			EnemyJumpOnTrigger j = Box("JumpOn", at + new Vector3(0, 0.3f, -rump - 0.5f), new Vector3(1.5f, 1.6f, 1.2f), true, e.transform, "EnemyTrigger").AddComponent<EnemyJumpOnTrigger>();
+			j.JumpSpot = Make("JumpSpot", "Untagged", e.transform, at + new Vector3(0, 0.7f, -rump - 0.1f)).transform;
+			j.AttachTo = Make("AttachTo", "Untagged", e.transform, at + new Vector3(0, 0.7f, -0.5f)).transform;
+			j.LookAtPos = Make("LookAtPos", "Untagged", e.transform, at + new Vector3(0, 0.8f, rump)).transform;
+			j.WeakPoint = Make("Back", "Untagged", e.transform, at + new Vector3(0, 1f, -rump + 0.4f)).transform;
+			return j;
+		}
+
+		static T Bleed<T>(GameObject e, Vector3 at, string name) where T : Component
+		{
+			GameObject blood = Make("Blood");
+			blood.AddComponent<ParticleEmitter>(); blood.AddComponent<BloodSquirt>();
+			Transform[] wounds = { Make(name + 0, "Untagged", e.transform, at).transform, Make(name + 1, "Untagged", e.transform, at).transform, Make(name + 2, "Untagged", e.transform, at).transform };
+			T bleed = e.AddComponent<T>();
+			typeof(T).GetField("BloodEffect").SetValue(bleed, Prefab(blood));
+			typeof(T).GetField("BloodPositions").SetValue(bleed, wounds);
+			return bleed;
+		}
+
+		// ---- Veltetra: hidden far off until her spawn plate, her tree on; the jump-on trigger on her back, her audio
+		// events on the body, the bleeding on the root, and her door with its death light. The wagon has a floor
+		// (Train layer), a wall at z = 16, the spawn plate at z = 5 and the turn plate at z = 10.
+		Light deathLight;
+		VeltetraAudioEvents sounds;
+
+		void VeltetraScene()
+		{
+			player = MakePlayer(new Vector3(0, 1, 0));
+			Vector3 at = new Vector3(0, 1, -50);
+			enemy = Enemy(EnemyTypeID.veltetra, at);
+			status = enemy.GetComponent<EnemyStatus>();
+			status.IsSpawned = false; status.StartWithoutBT = false;
+			enemy.GetComponent<BoxCollider>().size = new Vector3(1.2f, 2f, 2.4f);
+			enemy.rigidbody.drag = 2;
+			enemy.GetComponent<EnemySpawn>().SpawnDistanceMultiplier = 3;
+			EnemyMovement move = enemy.GetComponent<EnemyMovement>();
+			move.PlayerRotationSpeed = 0.5f; move.LookAtHeight = 0;
+			GameObject door = Make("VeltetrasDoor", "Untagged", null, new Vector3(0, 1, 40));
+			deathLight = Make("DeathLight", "Untagged", door.transform).AddComponent<Light>();
+			deathLight.enabled = false;
+			door.AddComponent<VeltetrasDoor>().VeltetraDeathLight = deathLight;
+			status.LockedDoor = door.transform;
+			JumpOn(enemy, at, 1.2f);
+			sounds = enemy.transform.Find("Body").gameObject.AddComponent<VeltetraAudioEvents>();
+			sounds.hitwall_au = Sound("HitWall"); sounds.jumpon_au = Sound("JumpOn");
+			Bleed<VeltetraBleed>(enemy, at + Vector3.up, "Wound");
+			Load(player, Floor(), Box("Wall", new Vector3(0, 1.5f, 16), new Vector3(20, 3, 1), false), Plate(TriggerID.VeltetraSpawn, 5),
+				Plate(TriggerID.VeltetraTurn, 10), enemy, door, deathLight.gameObject);
+			player.GetComponent<PlayerStatus>().SetIsHoldingGlass(true);
+		}
+
+		bool Playing(AnimationType t) { return AnimationManager.IsAnimationPlaying(enemy.transform.Find("Body").animation, t); }
+		bool Flag(EnemyFlagIDS f) { return status.Flags[(int)f]; }
+
+		// The player's motor: walks by the step each frame until the condition holds; false if it never did.
+		bool Walk(Vector3 step, Func<bool> until, float seconds = 20)
+		{
+			for (int f = 0; f < seconds * 60; f++)
+			{
+				if (until()) return true;
+				player.GetComponent<CharacterController>().Move(step);
+				Engine.Frame();
+			}
+			return until();
+		}
+
+		bool WalkSteps(Func<Vector3> target, Func<bool> until, float seconds)
+		{
+			for (int f = 0; f < seconds * 60 && !until(); f++)
+			{
+				Vector3 d = target() - player.transform.position; d.y = 0;
+				player.GetComponent<CharacterController>().Move(d.magnitude > 0.08f ? d.normalized * 0.08f : d);
+				Engine.Frame();
+			}
+			return until();
+		}
+
+		static void Press(string button) { Input.Set(button, true); Engine.Frame(); Input.Set(button, false); }
+
+		// A back stab as the player gives it: Stab pressed starts a back-stab clip, whose event MotherBackStab stabs.
+		void BackStab()
+		{
+			Press("Stab");
+			player.transform.Find("NormalBody").gameObject.SendMessage("MotherBackStab");
+			Engine.Run(0.6f);
+		}
+
+		// From the start: the player walks into the spawn plate and on to the turn plate, is turned to face Veltetra,
+		// who charges her, passes and runs into the wall.
+		void VeltetraChargesIntoTheWall()
+		{
+			Assert.True(Walk(new Vector3(0, 0, 0.05f), () => player.transform.position.z > 10.5f));
+			Assert.True(Walk(Vector3.zero, () => Flag(EnemyFlagIDS.isAfterChargeStun), 15));
 		}
 
 		[Fact]
-		public void ExploreRebeca()
+		public void VeltetraSpawnsBehindThePlayerChargesIntoTheWallAndDiesOfThreeBackStabs()
+		{
+			VeltetraScene();
+			int dead = 0;
+			status.Dead += () => dead++;
+			Renderer head = enemy.GetComponent<BTImplementation>().MeshHead.renderer;
+			Engine.Frame();
+			Assert.False(head.enabled);
+
+			Assert.True(Walk(new Vector3(0, 0, 0.05f), () => head.enabled));
+			Vector3 p = player.transform.position, v = enemy.transform.position;
+			Assert.Equal(p.z - 6.6f, v.z, 1);
+			Assert.Equal(0f, v.x, 2);
+			Assert.True(enemy.transform.forward.z > 0.99f);
+
+			Assert.True(Walk(new Vector3(0, 0, 0.05f), () => player.transform.position.z > 10.5f));
+			Assert.True(enemy.transform.position.z > v.z + 2);
+			Assert.True(Playing(AnimationType.veltetraWalk));
+			Assert.True(Walk(Vector3.zero, () => Playing(AnimationType.veltetraCharge), 15));
+			Assert.True(player.transform.forward.z < -0.95f);
+			Assert.True(Camera.mainCamera.GetComponent<MouseLook>().enabled);
+			Engine.Run(0.5f);
+			Assert.True(enemy.rigidbody.velocity.z > 10);
+
+			Assert.True(Walk(Vector3.zero, () => Flag(EnemyFlagIDS.isAfterChargeStun), 5));
+			Assert.True(Playing(AnimationType.veltetraStunned));
+			Assert.True(sounds.hitwall_au.sources[0].isPlaying);
+			Assert.InRange(enemy.transform.position.z, 13f, 14.4f);
+
+			Assert.True(WalkSteps(() => enemy.transform.position - enemy.transform.forward * 2.6f, () => Flag(EnemyFlagIDS.isAtJumpOnRange), 3));
+			Input.Set("Grab", true);
+			Transform neck = enemy.transform.Find("LookAtPos");
+			Engine.Run(3, until: () => player.transform.parent == neck);
+			Assert.Equal(neck, player.transform.parent);
+			Assert.True(sounds.jumpon_au.sources[0].isPlaying);
+			Assert.Equal(1f, Time.timeScale);
+
+			for (int i = 0; i < 3; i++) BackStab();
+			VeltetraBleed bleed = enemy.GetComponent<VeltetraBleed>();
+			Assert.All(bleed.BloodPositions, w => Assert.NotNull(w.GetComponentInChildren<BloodSquirt>()));
+			Assert.True(status.IsDead());
+			Assert.True(deathLight.enabled);
+			Assert.Null(status.LockedDoor.GetComponent<VeltetrasDoor>());
+			Engine.Run(3);
+			Assert.Equal(1, dead);
+		}
+
+		[Fact]
+		public void VeltetraThrowsOffARiderWhoDoesNotStab()
+		{
+			VeltetraScene();
+			VeltetraChargesIntoTheWall();
+			Assert.True(WalkSteps(() => enemy.transform.position - enemy.transform.forward * 2.6f, () => Flag(EnemyFlagIDS.isAtJumpOnRange), 3));
+			Input.Set("Grab", true);
+			Engine.Run(3, until: () => player.transform.parent != null);
+			Assert.NotNull(player.transform.parent);
+
+			Engine.Run(4, until: () => player.transform.parent == null && player.GetComponent<CharacterController>().enabled);
+			Assert.Null(player.transform.parent);
+			Assert.True(player.GetComponent<CharacterController>().enabled);
+			Assert.Equal(1.2f, player.transform.position.y, 1);
+			Assert.False(Flag(EnemyFlagIDS.isStuckOn));
+			Assert.False(status.IsDead());
+		}
+
+		// ---- Rebeca: in her arena, built facing +z and turned to face the player (-z): the neck grab zone, the belly
+		// stab zone and the melee zone in front, the beak hitbox, the jump-on trigger on her back, her animation
+		// events on the body, the bleeding (belly, back), the dead textures and the head that flies off. The player
+		// comes from z = 0; the aggressive plate (z = 4) is also the arena wall's fight trigger; the wall is at z = 2.
+		GameObject arenaWall;
+		RebecaAnimationEvent swan;
+		JudeHeadOff headOff;
+		EnemyChangeTexture textures;
+
+		void RebecaScene()
 		{
 			player = MakePlayer(new Vector3(0, 1, 0));
-			floor = Box("Floor", new Vector3(0, -0.5f, 0), new Vector3(100, 1, 100), false, null, "Train");
-			GameObject aggressive = Trigger(TriggerID.RebecaAgressive, new Vector3(0, 0.2f, 4), new Vector3(6, 0.4f, 1));
-			rebeca = MakeRebeca(new Vector3(0, 1, 14));
-			veltetra = rebeca;
-			blocker = Box("ArenaWall", new Vector3(0, 1.5f, 2), new Vector3(10, 3, 0.5f), false);
-			blocker.GetComponent<BoxCollider>().enabled = false;
-			RebecaPlayerBlocker rb = blocker.AddComponent<RebecaPlayerBlocker>(); rb.Rebekka = rebeca; rb.StartFightTrigger = aggressive.GetComponent<TriggerEventHandler>();
-			Load(player, floor, aggressive, rebeca, blocker);
+			Vector3 at = new Vector3(0, 1, 16);
+			enemy = Enemy(EnemyTypeID.rebeca, at);
+			status = enemy.GetComponent<EnemyStatus>();
+			status.StartWithoutBT = false;
+			enemy.GetComponent<EnemySpawn>().StartWithoutMesh = false;
+			enemy.GetComponent<BoxCollider>().size = new Vector3(1.2f, 2f, 1.6f);
+			enemy.rigidbody.drag = 2;
+			EnemyAttack attack = enemy.GetComponent<EnemyAttack>();
+			attack.ChargeAttackRangeMin = 0.1f; attack.ChargeAttackRangeMax = 8;
+			EnemyRangeTrigger grab = Box("NeckZone", at + new Vector3(0, 0.5f, 1.3f), new Vector3(1.2f, 1.4f, 1f), true, enemy.transform, "EnemyTrigger").AddComponent<EnemyRangeTrigger>();
+			grab.TriggerType = EnemyTriggerTypeID.grab; grab.WeakPoint = enemy.GetComponent<EnemyGrab>().WeakPoint;
+			Box("BellyZone", at + new Vector3(0, 0, 1.2f), Vector3.one, true, enemy.transform, "EnemyTrigger").AddComponent<EnemyRangeTrigger>().TriggerType = EnemyTriggerTypeID.stab;
+			Box("MeleeZone", at + new Vector3(0, 0.2f, 2f), new Vector3(2f, 1.6f, 2.5f), true, enemy.transform, "EnemyTrigger").AddComponent<EnemyRangeTrigger>().TriggerType = EnemyTriggerTypeID.meleeAttack;
+			EnemyAttackTrigger beak = Box("Beak", at + new Vector3(0, 0.6f, 1.3f), new Vector3(0.6f, 0.6f, 1f), true, enemy.transform, "EnemyTrigger").AddComponent<EnemyAttackTrigger>();
+			beak.PunchType = PunchID.punch2; beak.Punch2Type = Punch2Id.weapon;
+			JumpOn(enemy, at, 0.8f);
+			swan = enemy.transform.Find("Body").gameObject.AddComponent<RebecaAnimationEvent>();
+			swan.hitwall_au = Sound("HitWall"); swan.jumpon_au = Sound("JumpOn");
+			Bleed<TummyBleed>(enemy, at + new Vector3(0, 0, 0.8f), "Tummy");
+			Bleed<VeltetraBleed>(enemy, at + Vector3.up, "Wound");
+			textures = enemy.AddComponent<EnemyChangeTexture>();
+			textures.MeshObj = enemy.transform.Find("Body");
+			textures.MeshObj.gameObject.AddComponent<SkinnedMeshRenderer>().sharedMaterials = new[] { new Material((Shader)null), new Material((Shader)null) };
+			textures.DeadOnlyBack = new Texture2D(); textures.DeadOnlyTummy = new Texture2D();
+			GameObject flyingHead = Make("FlyingHead");
+			flyingHead.AddComponent<Rigidbody>();
+			GameObject neckBlood = Make("NeckBlood", "Untagged", enemy.transform, at + Vector3.up * 1.8f);
+			neckBlood.AddComponent<ParticleEmitter>(); neckBlood.AddComponent<Light>();
+			headOff = Make("HeadCut", "Untagged", enemy.transform, at + Vector3.up * 1.8f).AddComponent<JudeHeadOff>();
+			headOff.JudeHead = Prefab(flyingHead); headOff.BloodHolder = neckBlood;
+			enemy.transform.rotation = Quaternion.Euler(0, 180, 0);
+			GameObject plate = Plate(TriggerID.RebecaAgressive, 4);
+			arenaWall = Box("ArenaWall", new Vector3(0, 1.5f, 2), new Vector3(10, 3, 0.5f), false);
+			arenaWall.collider.enabled = false;
+			RebecaPlayerBlocker blocker = arenaWall.AddComponent<RebecaPlayerBlocker>();
+			blocker.Rebekka = enemy; blocker.StartFightTrigger = plate.GetComponent<TriggerEventHandler>();
+			Load(player, Floor(), plate, enemy, arenaWall);
 			player.GetComponent<PlayerStatus>().SetIsHoldingGlass(true);
-			EnemyStatus s = rebeca.GetComponent<EnemyStatus>();
-			Walk(new Vector3(0, 0, 0.05f), () => player.transform.position.z > 5f, s);
-			log.WriteLine("--- aggressive " + blocker.collider.enabled);
-			Walk(new Vector3(0, 0, 0.05f), () => s.Flags[(int)EnemyFlagsID.readyToGrab], s);
-			log.WriteLine("--- at neck");
+		}
+
+		float Gap() { return enemy.transform.position.z - player.transform.position.z; }
+
+		// From the start: the player walks into the arena, Rebeca turns on her and walks up; the player walks up to
+		// her neck (close enough to be inside her front zones, looking at her).
+		void RebecaWaitsInFront(float gap)
+		{
+			Assert.True(Walk(new Vector3(0, 0, 0.05f), () => Gap() < gap));
+		}
+
+		void HoldRebecasNeck()
+		{
+			RebecaWaitsInFront(1.6f);
 			Input.Set("Grab", true);
-			Run(0.5f, null, s);
-			log.WriteLine("--- stab neck");
-			Input.Set("Stab", true); Engine.Frame(); Input.Set("Stab", false);
+			Engine.Run(0.3f);
+		}
+
+		[Fact]
+		public void RebecaTurnsOnThePlayerBehindTheArenaWallLosesHerHeadAndChargesIntoTheWall()
+		{
+			RebecaScene();
+			int damage = 0;
+			status.EnemyTakeDamageEvent += () => damage++;
+			Engine.Run(0.5f);
+			Assert.True(Playing(AnimationType.rebecaIdle));
+			Assert.False(arenaWall.collider.enabled);
+
+			Assert.True(Walk(new Vector3(0, 0, 0.05f), () => Flag(EnemyFlagIDS.isAgressive)));
+			Assert.True(arenaWall.collider.enabled);
+			float z = enemy.transform.position.z;
+			Engine.Run(1);
+			Assert.True(Playing(AnimationType.rebecaWalk));
+			Assert.True(enemy.transform.position.z < z - 0.5f);
+
+			HoldRebecasNeck();
+			Assert.True(Flag(EnemyFlagIDS.isGrabed));
+			Assert.True(player.transform.Find("NormalBody").animation.IsPlaying(AnimationManager.GetAnimationName(AnimationType.motherGrabNeck)));
+			Press("Stab");
 			player.transform.Find("NormalBody").gameObject.SendMessage("TellEnemyToLooseHead");
-			Run(2, null, s);
+			Engine.Run(0.3f);
+			Assert.Equal(1, damage);
+			Assert.Null(enemy.GetComponent<BTImplementation>().MeshHead.renderer);
+			Assert.NotNull(GameObject.Find("FlyingHead(Clone)"));
+			Assert.True(headOff.BloodHolder.GetComponent<Light>().enabled);
+			Engine.Run(2);
+			Assert.False(Flag(EnemyFlagIDS.isGrabed));
+
 			Input.Set("Grab", false);
-			log.WriteLine("--- let go");
-			player.GetComponent<PlayerStatus>().TakeDamageEvent += t => log.WriteLine("DAMAGE " + t + " at " + Time.time);
-			Walk(new Vector3(0, 0, -0.05f), () => player.transform.position.z < 8, s);
-			Run(8, null, s);
-			foreach (var e in Engine.exceptions) log.WriteLine(e.ToString());
+			Assert.True(Walk(new Vector3(0, 0, -0.05f), () => Gap() > 4));
+			Assert.True(Walk(Vector3.zero, () => Playing(AnimationType.rebecaCharge), 5));
+			Assert.True(Walk(Vector3.zero, () => Flag(EnemyFlagIDS.isAfterChargeStun), 5));
+			Assert.True(swan.hitwall_au.sources[0].isPlaying);
+			Assert.True(Playing(AnimationType.rebecaStun));
+			Assert.InRange(enemy.transform.position.z, 2.5f, 3.5f);
+			Assert.True(arenaWall.collider.enabled);
 		}
 
-		string Dump(EnemyStatus s)
+		[Fact]
+		public void RebecaPunchesAPlayerWhoStaysAtHerBeakAfterTheHold()
 		{
-			string r = "";
-			for (int i = 0; i < s.Flags.Length; i++) if (s.Flags[i]) r += (EnemyFlagIDS)i + " ";
-			return r;
+			RebecaScene();
+			EnemyTypeID hitBy = EnemyTypeID.none;
+			player.GetComponent<PlayerStatus>().TakeDamageEvent += t => hitBy = t;
+			HoldRebecasNeck();
+			Input.Set("Grab", false);
+			Assert.True(Walk(new Vector3(0, 0, 0.05f), () => Gap() < 1.15f));
+			Assert.True(Walk(Vector3.zero, () => Playing(AnimationType.rebecaAttack), 5));
+			Assert.Equal(EnemyTypeID.none, hitBy);
+			Engine.Run(1, until: () => hitBy != EnemyTypeID.none);
+			Assert.Equal(EnemyTypeID.rebeca, hitBy);
+			Assert.NotNull(player.GetComponent<PlayerRagdollControll>().GetRagdoll());
 		}
 
-		void Walk(Vector3 step, Func<bool> until, EnemyStatus s, float max = 20, bool toBack = false)
+		[Fact]
+		public void RebecaStabbedInTheBellyBleedsAndThrowsThePlayerBack()
 		{
-			CharacterController cc = player.GetComponent<CharacterController>();
-			for (int f = 0; f < max * 60 && !until(); f++)
-			{
-				if (toBack) { Vector3 b = veltetra.transform.position - veltetra.transform.forward * 2.6f - player.transform.position; b.y = 0; step = b.magnitude > 0.1f ? b.normalized * 0.1f : b; }
-				cc.Move(step);
-				Engine.Frame();
-				if (f % 10 == 0) L(f, s);
-			}
-		}
-		void Run(float t, Func<bool> until, EnemyStatus s)
-		{
-			for (int f = 0; f < t * 60 && (until == null || !until()); f++)
-			{
-				Engine.Frame();
-				if (f % 10 == 0) L(f, s);
-			}
-		}
-		void L(int f, EnemyStatus s) { log.WriteLine(f + " T" + Time.time.ToString("F2") + " P" + player.transform.position + " r" + player.transform.eulerAngles + (player.transform.parent ? "^" + player.transform.parent.name : "") + " V" + veltetra.transform.position + " vel" + veltetra.rigidbody.velocity + " : " + Dump(s)); }
+			RebecaScene();
+			EnemyTypeID hitBy = EnemyTypeID.none;
+			player.GetComponent<PlayerStatus>().TakeDamageEvent += t => hitBy = t;
+			RebecaWaitsInFront(1.6f);
+			Press("Stab");
+			Engine.Run(0.5f);
+			Assert.True(Playing(AnimationType.rebecaStab));
+			Assert.NotNull(enemy.GetComponent<TummyBleed>().BloodPositions[0].GetComponentInChildren<BloodSquirt>());
+			Assert.Null(enemy.GetComponent<TummyBleed>().BloodPositions[1].GetComponentInChildren<BloodSquirt>());
+			Assert.Equal(EnemyTypeID.none, hitBy);
 
-		//[Fact]
-		public void Explore()
+			Engine.Run(2.5f, until: () => hitBy != EnemyTypeID.none);
+			Assert.True(Playing(AnimationType.rebecaPush));
+			Assert.Equal(EnemyTypeID.rebeca, hitBy);
+		}
+
+		[Fact]
+		public void RebecaRiddenAndStabbedThreeTimesInTheBackDiesAndTheArenaWallFalls()
 		{
-			player = MakePlayer(new Vector3(0, 1, 0));
-			floor = Box("Floor", new Vector3(0, -0.5f, 0), new Vector3(100, 1, 100), false, null, "Train");
-			GameObject wall = Box("Wall", new Vector3(0, 1.5f, 16), new Vector3(20, 3, 1), false);
-			GameObject spawn = Trigger(TriggerID.VeltetraSpawn, new Vector3(0, 0.2f, 5), new Vector3(6, 0.4f, 1));
-			GameObject turn = Trigger(TriggerID.VeltetraTurn, new Vector3(0, 0.2f, 10), new Vector3(6, 0.4f, 1));
-			veltetra = MakeVeltetra(new Vector3(0, 1, -50));
-			Load(player, floor, wall, spawn, turn, veltetra, deathLight.transform.parent.gameObject);
-			player.GetComponent<PlayerStatus>().SetIsHoldingGlass(true);
-			EnemyStatus s = veltetra.GetComponent<EnemyStatus>();
-			Walk(new Vector3(0, 0, 0.05f), () => player.transform.position.z > 10.5f, s);
-			log.WriteLine("--- at turn");
-			Run(10, () => s.Flags[39], s);
-			log.WriteLine("--- stunned");
-			Walk(Vector3.zero, () => s.Flags[53], s, 3, true);
-			log.WriteLine("--- in jump trigger");
+			RebecaScene();
+			RebecaWaitsInFront(4);
+			Vector3 c = enemy.transform.position;
+			Assert.True(WalkSteps(() => c + new Vector3(2.2f, 0, 0), () => (player.transform.position - c - new Vector3(2.2f, 0, 0)).magnitude < 0.1f, 3));
+			Assert.True(WalkSteps(() => enemy.transform.position - enemy.transform.forward * 2.2f, () => Flag(EnemyFlagIDS.isAtJumpOnRange), 3));
 			Input.Set("Grab", true);
-			Run(3, null, s);
-			log.WriteLine("--- stab");
-			for (int i = 0; i < 3; i++)
-			{
-				Input.Set("Stab", true); Engine.Frame(); Input.Set("Stab", false);
-				player.transform.Find("NormalBody").gameObject.SendMessage("MotherBackStab");
-				Run(0.6f, null, s);
-			}
-			Run(4, null, s);
-			log.WriteLine("light " + deathLight.enabled);
-			foreach (var e in Engine.exceptions) log.WriteLine(e.ToString());
+			Engine.Run(3, until: () => player.transform.parent != null);
+			Assert.True(swan.jumpon_au.sources[0].isPlaying);
+			Assert.True(arenaWall.collider.enabled);
+
+			BackStab(); BackStab();
+			Assert.False(status.IsDead());
+			BackStab();
+			Assert.All(enemy.GetComponent<VeltetraBleed>().BloodPositions, w => Assert.NotNull(w.GetComponentInChildren<BloodSquirt>()));
+			Assert.Same(textures.DeadOnlyBack, textures.MeshObj.renderer.materials[0].mainTexture);
+			Assert.True(status.IsDead());
+			Engine.Run(0.3f);
+			Assert.True(Playing(AnimationType.rebecaDamage3));
+			Assert.False(arenaWall.collider.enabled);
 		}
 	}
 }

@@ -73,8 +73,8 @@ namespace Game.Tests
 			return model;
 		}
 
-		[Fact]
-		public void VirgilJudeIsHeldByTheNeckStabbedHeadlessAndWalksHisWaypoints()
+		// Virgil in Jude's chapter: his reach zone, model, blood, head slice, the head prefab that pops off, three waypoints.
+		Virgil_Jude JudeVirgil()
 		{
 			MakePlayer(new Vector3(0, 0, -10));
 			var virgil = Make("Virgil (Jude)", position: new Vector3(0, 0, 5));
@@ -83,7 +83,7 @@ namespace Game.Tests
 			var model = VirgilModel(virgil.transform);
 			var blood = Make("Blood", parent: virgil.transform);
 			blood.AddComponent<Light>();
-			var spurt = Make("Spurt", parent: blood.transform).AddComponent<ParticleEmitter>();
+			Make("Spurt", parent: blood.transform).AddComponent<ParticleEmitter>();
 			var slice = Make("HeadSlice", parent: virgil.transform);
 			slice.AddComponent<MeshRenderer>();
 			var head = Make("Head");
@@ -98,6 +98,15 @@ namespace Game.Tests
 			jude.Speed = 5; jude.RotationTime = 0.5f;
 			Load(virgil);
 			body.GetComponent<MotherAnimationEvents>().Virgil = virgil;
+			return jude;
+		}
+
+		[Fact]
+		public void VirgilJudeIsHeldByTheNeckStabbedHeadlessAndWalksHisWaypoints()
+		{
+			var jude = JudeVirgil();
+			GameObject virgil = jude.gameObject, model = jude.VirgilModel, blood = jude.BloodHolder, slice = jude.HeadSlice;
+			var spurt = blood.GetComponentInChildren<ParticleEmitter>();
 			status.SetIsHoldingGlass(true);
 			string stabNeck = AnimationManager.GetAnimationName(AnimationType.motherStabNeck);
 			int grabs = 0, headEvents = 0;
@@ -131,6 +140,38 @@ namespace Game.Tests
 			Engine.Run(8f, until: () => model.animation.IsPlaying("Virgil_Pointing"));
 			Assert.True(model.animation.IsPlaying("Virgil_Pointing"));
 			Assert.True(Vector3.Distance(virgil.transform.position, jude.Waypoints[1].position) < 1);
+		}
+
+		[Fact]
+		public void VirgilJudeIsHeldOnlyInHisZoneAndLetGoByButtonOrByWalkingOff()
+		{
+			var jude = JudeVirgil();
+			var anim = jude.VirgilModel.animation;
+			int grabs = 0;
+			jude.Grab += () => grabs++;
+			Engine.Run(0.5f);
+			Input.Set("Grab", true);
+			Engine.Frame();
+			Assert.Equal(0, grabs);
+			Input.Set("Grab", false);
+			player.transform.position = new Vector3(0, 0, 4);
+			Engine.Run(0.1f);
+
+			Input.Set("Grab", true);
+			Engine.Frame();
+			Assert.Equal(1, grabs);
+			Input.Set("Grab", false);
+			Engine.Frame();
+			Assert.True(anim.IsPlaying("Virgil_Vomiting"));
+
+			Engine.Run(1.1f);
+			Input.Set("Grab", true);
+			Engine.Frame();
+			Assert.Equal(2, grabs);
+			Assert.True(anim.IsPlaying("Virgil_Standing_Idle"));
+			player.transform.position = new Vector3(0, 0, -10);
+			Engine.Run(0.1f);
+			Assert.True(anim.IsPlaying("Virgil_Vomiting"));
 		}
 
 		// Virgil at the river bank (x 0), carrying toward x 6 then setting her down at the landing; the respawn point behind.
@@ -179,6 +220,22 @@ namespace Game.Tests
 			Assert.Equal(0f, Vector3.Distance(player.transform.position, carry.LandingLocation.position), 2);
 			Assert.InRange(virgil.transform.position.x, 5.95f, 6.1f);
 			Assert.True(carry.VirgilModel.animation.IsPlaying("Virgil_Standing_Idle"));
+		}
+
+		[Fact]
+		public void VirgilVeltetraLettingGoWhileLandingStillLands()
+		{
+			GameObject subtitles;
+			var carry = RiverVirgil(out subtitles);
+			int falls = 0;
+			carry.FallEvent += () => falls++;
+			Engine.Run(4.4f);
+			Assert.True(player.transform.parent == carry.transform && carry.collider.enabled && carry.transform.position.x > 5.9f);
+			Input.Set("Grab", false);
+			Engine.Run(2f, until: () => !carry.collider.enabled);
+			Assert.Equal(0, falls);
+			Assert.False(carry.collider.enabled);
+			Assert.Equal(0f, Vector3.Distance(player.transform.position, carry.LandingLocation.position), 2);
 		}
 
 		[Fact]
@@ -322,6 +379,53 @@ namespace Game.Tests
 			Engine.Run(1f);
 			Assert.False(anim.IsPlaying("Virgil_Waving"));
 			Assert.True(anim.IsPlaying("Virgil_Standing_Idle"));
+		}
+
+		[Fact]
+		public void SyneliaGrabsThePlayerAndCarriesHerThroughTheWallToHerDestination()
+		{
+			MakePlayer(Vector3.zero);
+			var wall = Make("Wall", "SyneliaWall", position: new Vector3(0, 0, 7));
+			wall.AddComponent<BoxCollider>().size = new Vector3(4, 4, 0.5f);
+			var spots = new[] { Make("ThirdPerson", "3rdPersonCamera", position: new Vector3(0, 3, 0)),
+				Make("CarriedHand", "MotherCarriedHandPos", position: new Vector3(0, 1, 3)), Make("Carried", "SyneliaPlayerPos", position: new Vector3(0, 1, 3.5f)) };
+			var synelia = Enemy(EnemyTypeID.synelia, new Vector3(0, 0, 3));
+			var es = synelia.GetComponent<EnemyStatus>();
+			es.StartWithoutBT = false;
+			es.SyneliaDestination.position = new Vector3(0, 0, 11);
+			synelia.GetComponent<EnemyMovement>().ChargeMoveSpeed = 1.5f; // a snail's pace, as her scene sets it
+			RangeTrigger(synelia, EnemyTriggerTypeID.grab, 2);
+			Load(wall, spots[0], spots[1], spots[2], synelia, es.SyneliaDestination.gameObject);
+			var rig = cam.transform.parent;
+			Engine.Run(0.5f);
+			Assert.False(wall.collider.isTrigger);
+
+			player.transform.position = new Vector3(0, 0, 1.5f);
+			Engine.Run(0.3f);
+			Input.Set("Grab", true);
+			Engine.Run(2.5f);
+			Assert.NotNull(synelia.GetComponent<DragPlayerSynelia>());
+			Assert.Equal(es.SyneliaHandlle, player.transform.parent);
+			Assert.False(player.GetComponent<CharacterController>().enabled);
+			Assert.True(wall.collider.isTrigger);
+			bool carriedThrough = false;
+			Engine.Run(15f, until: () =>
+			{
+				carriedThrough |= player.transform.parent == es.SyneliaHandlle && player.transform.position.z > 8 && wall.collider.isTrigger;
+				return es.Flags[(int)EnemyFlagIDS.isOnOtherSide];
+			});
+			Assert.True(carriedThrough);
+			Assert.InRange(synelia.transform.position.z, 10.8f, 11.2f);
+			Vector3 setDown = es.SyneliaHandlle.position - synelia.transform.forward;
+			Engine.Run(1.5f);
+
+			Assert.False(wall.collider.isTrigger);
+			Assert.Null(synelia.GetComponent<DragPlayerSynelia>());
+			Assert.Null(player.transform.parent);
+			Assert.Equal(player.transform, rig.parent);
+			Assert.True(player.GetComponent<CharacterController>().enabled);
+			Vector3 at = player.transform.position;
+			Assert.Equal(0f, Vector3.Distance(new Vector3(at.x, 0, at.z), new Vector3(setDown.x, 0, setDown.z)), 1);
 		}
 
 		// A "DemonAndChild" group as the scene holds it: asleep, with its wake trigger awake beside it (Unity 3 activity is per object).
