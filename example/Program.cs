@@ -2,6 +2,7 @@
 // the objects that a scene would hold with the game's own scripts on them, feeds the player's input, runs the
 // frame loop of the engine stand-in and prints what the game's scripts did.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Behave.Runtime;
@@ -19,11 +20,16 @@ static class Program
 
 		// A fight on the train: the player and the four enemies, as the scene holds them.
 		Engine.Reset();
+		created.Clear();
 		GameObject player = Player();
-		var enemies = new[] { EnemyTypeID.jude, EnemyTypeID.veltetra, EnemyTypeID.rebeca, EnemyTypeID.synelia }
-			.Select((type, i) => Enemy(type, new Vector3(i * 3f - 4.5f, 0, 4f))).ToArray();
-		Load(player);
-		foreach (var e in enemies) Load(e);
+		// Jude's and Synelia's random-walk path points, and the wall Synelia carries the player through.
+		foreach (var (type, z) in new[] { (EnemyTypeID.jude, 4f), (EnemyTypeID.synelia, -12f) })
+			for (int i = 0; i < 6; i++)
+				Scene("PathPoint", "Untagged", null, new Vector3(i % 3 * 6f - 6f, 0, z + (i < 3 ? 4f : -4f))).AddComponent<RandomWalkPathPoint>().EnemyType = type;
+		Scene("Wall", "SyneliaWall", null, new Vector3(0, 0, -16)).AddComponent<BoxCollider>().size = new Vector3(4, 4, 0.5f);
+		GameObject[] enemies = { Enemy(EnemyTypeID.jude, new Vector3(0, 0, 4)), Enemy(EnemyTypeID.veltetra, new Vector3(12, 0, 0)),
+			Enemy(EnemyTypeID.rebeca, new Vector3(-12, 0, 0)), Enemy(EnemyTypeID.synelia, new Vector3(0, 0, -12)) };
+		foreach (var root in created.Where(g => g.transform.parent == null).ToList()) Load(root);
 		PlayerStatus status = player.GetComponent<PlayerStatus>();
 		status.GrabEvent += down => Console.WriteLine("  event: grab " + (down ? "down" : "up"));
 		status.StabEvent += () => Console.WriteLine("  event: stab");
@@ -60,9 +66,13 @@ static class Program
 		foreach (var log in Debug.logs.Where(l => l.StartsWith("Error")).Distinct().Take(5)) Console.WriteLine("log: " + log);
 	}
 
+	static readonly List<GameObject> created = new List<GameObject>();
+
+	// An object of the scene, inactive until the scene is loaded.
 	static GameObject Scene(string name, string tag = "Untagged", Transform parent = null, Vector3 position = default(Vector3))
 	{
 		var g = new GameObject(name) { tag = tag };
+		created.Add(g);
 		g.active = false;
 		if (parent != null) g.transform.parent = parent;
 		g.transform.position = position;
@@ -92,10 +102,15 @@ static class Program
 		p.AddComponent<CharacterController>();
 		p.AddComponent<PlayerRagdollControll>().NormalBodyPlayer = body;
 		p.AddComponent<MouseLook>().axes = MouseLook.RotationAxes.MouseX;
-		p.AddComponent<MyIKSolver>();
-		p.AddComponent<MyIKSolverStab>();
+		Transform shoulder = Scene("Shoulder", "Untagged", body.transform, new Vector3(0.2f, 1.4f, 0)).transform;
+		Transform elbow = Scene("Elbow", "Untagged", shoulder, new Vector3(0.2f, 1.1f, 0.2f)).transform;
+		Transform[] arm = { shoulder, elbow, Scene("Hand", "Untagged", elbow, new Vector3(0.2f, 1.1f, 0.5f)).transform };
+		p.AddComponent<MyIKSolver>().bones = arm;
+		p.AddComponent<MyIKSolverStab>().bones = arm;
 		p.AddComponent<PlayerEventHandler>();
-		p.AddComponent<PlayerStatus>();
+		GameObject reach = Scene("ReachTarget", "Untagged", p.transform, Vector3.up);
+		reach.AddComponent<MoveIKTarget>();
+		p.AddComponent<PlayerStatus>().ReachTarget = reach.transform;
 		return p;
 	}
 
@@ -111,6 +126,11 @@ static class Program
 		status.StartWithoutBT = false;
 		status.AnimationObject = Clips(Scene("Body", "Untagged", e.transform, position), type);
 		if (type == EnemyTypeID.rebeca) status.AnimationObject.AddComponent<RebecaAnimationEvent>();
+		if (type == EnemyTypeID.synelia)
+		{
+			status.SyneliaHandlle = Scene("Handle", "Untagged", e.transform, position + Vector3.forward).transform;
+			status.SyneliaDestination = Scene("SyneliaDestination", "Untagged", e.transform, position - Vector3.forward * 12f).transform;
+		}
 		if (type != EnemyTypeID.synelia) status.GhostAnimationObject = Clips(Scene("Ghost", "Untagged", e.transform, position), type);
 		BTImplementation bt = e.AddComponent<BTImplementation>();
 		bt.BehaveTree = (BLBehaviourLibrary.TreeType)Enum.Parse(typeof(BLBehaviourLibrary.TreeType),
@@ -120,8 +140,24 @@ static class Program
 		bt.GhostMeshHead = Scene("GhostHead", "Untagged", e.transform, position + Vector3.up * 1.8f).transform;
 		bt.GhostMeshHead.gameObject.AddComponent<MeshRenderer>();
 		e.AddComponent<RotateTowards>();
-		if (type == EnemyTypeID.jude || type == EnemyTypeID.synelia) e.AddComponent<EnemyRandomWalk>();
-		e.AddComponent<EnemyGrab>().WeakPoint = Scene("Neck", "Untagged", e.transform, position + Vector3.up * 1.5f).transform;
+		if (type == EnemyTypeID.jude || type == EnemyTypeID.synelia) {
+			EnemyRandomWalk walk = e.AddComponent<EnemyRandomWalk>();
+			walk.HeadObj = bt.MeshHead;
+			walk.SymetricalOnAxis = AxisID.xPositive;
+		}
+		Transform neck = Scene("Neck", "Untagged", e.transform, position + Vector3.up * 1.5f).transform;
+		e.AddComponent<EnemyGrab>().WeakPoint = neck;
+		// The grab and stab zones around the enemy, on the enemy trigger layer.
+		foreach (var zone in new[] { EnemyTriggerTypeID.grab, EnemyTriggerTypeID.stab })
+		{
+			GameObject z = Scene(zone + "Range", "Untagged", e.transform, position);
+			z.layer = LayerMask.NameToLayer("EnemyTrigger");
+			z.AddComponent<SphereCollider>().radius = 1.5f;
+			z.collider.isTrigger = true;
+			EnemyRangeTrigger range = z.AddComponent<EnemyRangeTrigger>();
+			range.TriggerType = zone;
+			range.WeakPoint = neck;
+		}
 		e.AddComponent<EnemyStab>();
 		e.AddComponent<EnemyHealth>();
 		e.AddComponent<EnemyMovement>();
