@@ -195,9 +195,9 @@ public class EnemySpawn : MonoBehaviour
     private IEnumerator StartReset()
 	{
         _isReset = true;
-		//reset all flags
+		//reset all flags but death and the head, which a reset does not give back
 		for (int i = 0; i < _enemyStatus.Flags.Length; i++)
-			if (i != (int)EnemyFlagsID.isDead)
+			if (i != (int)EnemyFlagsID.isDead && i != (int)EnemyFlags.hasHead)
 				_enemyStatus.Flags[i] = false;
 		
 		if (_enemyStatus.EnemyType == EnemyTypeID.jude)

@@ -124,13 +124,14 @@ namespace Game.Tests
 
 			Assert.False(door.IsDoorLocked);
 			Assert.False(Flag(EnemyFlagIDS.isHeadOn));
+			Assert.True(blood.GetComponent<Light>().enabled);
 			Assert.True(holder.Target.position.y > 1f && holder.Target != status.GetComponent<BTImplementation>().MeshHead);
 			Engine.Run(2f);
 			Assert.True(haloHold == null);
 			Assert.True(jude.GetComponent<EnemyRandomWalk>().GetIsActive());
 			Assert.True(Playing(status.AnimationObject, AnimationType.judeHeadlessIdle));
 		}
-	
+
 		[Fact]
 		public void AnActivationTriggerTurnsJudesTreeOnAndShowsHimAndTurnsAnotherEnemyOff()
 		{

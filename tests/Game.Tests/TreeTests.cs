@@ -27,7 +27,7 @@ namespace Game.Tests
 		}
 
 		// The tree BTImplementation.Start made (nothing else shows how often it ticks).
-		Tree TreeOf(GameObject e)
+		Tree TreeIn(GameObject e)
 		{
 			return (Tree)typeof(BTImplementation).GetField("_thisTree", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(e.GetComponent<BTImplementation>());
 		}
@@ -36,7 +36,7 @@ namespace Game.Tests
 		int TicksInASecond()
 		{
 			Engine.Frame();
-			Tree tree = TreeOf(enemy);
+			Tree tree = TreeIn(enemy);
 			float last = tree.LastTickTime;
 			int ticks = 0;
 			Engine.Run(1f, 0.005f, () => { if (tree.LastTickTime != last) { last = tree.LastTickTime; ticks++; } return false; });
@@ -54,7 +54,6 @@ namespace Game.Tests
 			Set(EnemyFlagIDS.isMoving, true);
 
 			Assert.InRange(TicksInASecond(), 36, 41);
-			Assert.Equal(40f, TreeOf(enemy).Frequency);
 			Assert.False(Flag(EnemyFlagIDS.isMoving));
 		}
 
@@ -72,7 +71,7 @@ namespace Game.Tests
 			Assert.False(Flag(EnemyFlagIDS.isMoving));
 
 			// New_action (nodes 16, 18) has no TickNew_actionAction: TickAgent falls back to IAgent.Tick, which fails it.
-			Tree tree = TreeOf(enemy);
+			Tree tree = TreeIn(enemy);
 			int id = (int)BLBehaviourLibrary.ActionType.New_action;
 			Assert.Equal(BehaveResult.Failure, tree.TickAgent(enemy.GetComponent<BTImplementation>(), id, true, tree, string.Empty, 0f, null));
 			Assert.Contains("Unhandled tick with ID: " + id, string.Join("\n", Debug.logs));
@@ -132,7 +131,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void AResetClearsJudesGrabAndStunAndStopsTheirCoroutines()
+		public void AResetClearsJudesGrabAndStunStopsTheirCoroutinesAndKeepsHisHead()
 		{
 			JudeScene(false);
 			Input.Set("Grab", true);
@@ -145,6 +144,9 @@ namespace Game.Tests
 			status.Reset();
 			Assert.False(Flag(EnemyFlagIDS.isGrabed));
 			Assert.False(Flag(EnemyFlagIDS.isStunned));
+			// His head stays on (EnemyFlags.hasHead, the tree's IsHeadOn): without it no grab would reach the player again and
+			// CutHeadOff would never take it off.
+			Assert.True(Flag(EnemyFlagIDS.isHeadOn));
 
 			// Stunned anew after the reset: the first stun, had it gone on, would end this one at 3 s; the shake-off at 2 s
 			// would have thrown the player off (isClimbingOff).

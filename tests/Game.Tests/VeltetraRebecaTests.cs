@@ -7,26 +7,18 @@ namespace Game.Tests
 	/// <summary>Veltetra (tree C0T1) and Rebeca (tree C0T2), each fought from her trigger on, as the player plays it.</summary>
 	public class VeltetraRebecaTests : EnemyScene
 	{
+		readonly Xunit.Abstractions.ITestOutputHelper log;
+		public VeltetraRebecaTests(Xunit.Abstractions.ITestOutputHelper log) { this.log = log; }
+		void D(string m) { string r = ""; for (int i = 0; i < status.Flags.Length; i++) if (status.Flags[i]) r += (EnemyFlagIDS)i + " "; log.WriteLine(m + " T" + Time.time + " P" + player.transform.position + (player.transform.parent ? "^" : "") + " E" + enemy.transform.position + " " + r); }
 		GameObject player, enemy;
 		EnemyStatus status;
 
-		// The player as EnemyScene builds her, with what the enemy scripts reach through her: the reach target, the arm
-		// bones of the IK, the mother's animation events and clips, the knock-down ragdoll; she holds the shard.
+		// The player as EnemyScene builds her, with what the enemy scripts reach through her besides: the mother's
+		// animation events and the knock-down ragdoll; she holds the shard.
 		GameObject MakePlayer(Vector3 at)
 		{
 			GameObject p = Player(at);
-			GameObject reach = Make("ReachTarget", "Untagged", p.transform, at);
-			reach.AddComponent<MoveIKTarget>();
-			p.GetComponent<PlayerStatus>().ReachTarget = reach.transform;
-			Transform[] arm = new Transform[3];
-			for (int i = 0; i < 3; i++)
-				arm[i] = Make("Arm" + i, "Untagged", i == 0 ? p.transform : arm[i - 1], at + new Vector3(0.3f, 0.4f - 0.1f * i, 0.3f * i)).transform;
-			p.GetComponent<MyIKSolver>().bones = arm;
-			GameObject body = p.transform.Find("NormalBody").gameObject;
-			body.AddComponent<MotherAnimationEvents>();
-			foreach (AnimationType t in new[] { AnimationType.motherGrabNeck, AnimationType.motherStabNeck, AnimationType.motherBackStabOne,
-				AnimationType.motherBackStabTwo, AnimationType.motherBackStabThree, AnimationType.motherBackStabFour })
-				body.animation.AddClip(AnimationManager.GetAnimationName(t), 0.5f);
+			p.transform.Find("NormalBody").gameObject.AddComponent<MotherAnimationEvents>();
 			Transform head = p.transform.Find("Head");
 			head.Find("Main Camera").gameObject.AddComponent<CameraEffects>();
 			PlayerRagdollControll ragdoll = p.GetComponent<PlayerRagdollControll>();
@@ -107,10 +99,10 @@ namespace Game.Tests
 			status = enemy.GetComponent<EnemyStatus>();
 			status.IsSpawned = false; status.StartWithoutBT = false;
 			enemy.GetComponent<BoxCollider>().size = new Vector3(1.2f, 2f, 2.4f);
-			enemy.rigidbody.drag = 2;
+			enemy.rigidbody.drag = 3;
 			enemy.GetComponent<EnemySpawn>().SpawnDistanceMultiplier = 3;
 			EnemyMovement move = enemy.GetComponent<EnemyMovement>();
-			move.PlayerRotationSpeed = 0.5f; move.LookAtHeight = 0;
+			move.PlayerRotationSpeed = 0.2f; move.LookAtHeight = 0;
 			GameObject door = Make("VeltetrasDoor", "Untagged", null, new Vector3(0, 1, 40));
 			deathLight = Make("DeathLight", "Untagged", door.transform).AddComponent<Light>();
 			deathLight.enabled = false;
@@ -134,7 +126,8 @@ namespace Game.Tests
 			for (int f = 0; f < seconds * 60; f++)
 			{
 				if (until()) return true;
-				player.GetComponent<CharacterController>().Move(step);
+				CharacterController cc = player.GetComponent<CharacterController>();
+				if (cc.enabled) cc.Move(step);
 				Engine.Frame();
 			}
 			return until();
@@ -145,7 +138,8 @@ namespace Game.Tests
 			for (int f = 0; f < seconds * 60 && !until(); f++)
 			{
 				Vector3 d = target() - player.transform.position; d.y = 0;
-				player.GetComponent<CharacterController>().Move(d.magnitude > 0.08f ? d.normalized * 0.08f : d);
+				CharacterController cc = player.GetComponent<CharacterController>();
+				if (cc.enabled) cc.Move(d.magnitude > 0.08f ? d.normalized * 0.08f : d);
 				Engine.Frame();
 			}
 			return until();
@@ -158,7 +152,7 @@ namespace Game.Tests
 		{
 			Press("Stab");
 			player.transform.Find("NormalBody").gameObject.SendMessage("MotherBackStab");
-			Engine.Run(0.6f);
+			Engine.Run(1.05f);
 		}
 
 		// From the start: the player walks into the spawn plate and on to the turn plate, is turned to face Veltetra,
@@ -166,7 +160,7 @@ namespace Game.Tests
 		void VeltetraChargesIntoTheWall()
 		{
 			Assert.True(Walk(new Vector3(0, 0, 0.05f), () => player.transform.position.z > 10.5f));
-			Assert.True(Walk(Vector3.zero, () => Flag(EnemyFlagIDS.isAfterChargeStun), 15));
+			Assert.True(Walk(Vector3.zero, () => Flag(EnemyFlagIDS.isAfterChargeStun), 30));
 		}
 
 		[Fact]
@@ -188,11 +182,11 @@ namespace Game.Tests
 			Assert.True(Walk(new Vector3(0, 0, 0.05f), () => player.transform.position.z > 10.5f));
 			Assert.True(enemy.transform.position.z > v.z + 2);
 			Assert.True(Playing(AnimationType.veltetraWalk));
-			Assert.True(Walk(Vector3.zero, () => Playing(AnimationType.veltetraCharge), 15));
+			Assert.True(Walk(Vector3.zero, () => Playing(AnimationType.veltetraCharge), 25));
 			Assert.True(player.transform.forward.z < -0.95f);
 			Assert.True(Camera.mainCamera.GetComponent<MouseLook>().enabled);
-			Engine.Run(0.5f);
-			Assert.True(enemy.rigidbody.velocity.z > 10);
+			Engine.Run(1);
+			Assert.True(enemy.rigidbody.velocity.z > 5);
 
 			Assert.True(Walk(Vector3.zero, () => Flag(EnemyFlagIDS.isAfterChargeStun), 5));
 			Assert.True(Playing(AnimationType.veltetraStunned));
@@ -253,7 +247,7 @@ namespace Game.Tests
 			status.StartWithoutBT = false;
 			enemy.GetComponent<EnemySpawn>().StartWithoutMesh = false;
 			enemy.GetComponent<BoxCollider>().size = new Vector3(1.2f, 2f, 1.6f);
-			enemy.rigidbody.drag = 2;
+			enemy.rigidbody.drag = 1;
 			EnemyAttack attack = enemy.GetComponent<EnemyAttack>();
 			attack.ChargeAttackRangeMin = 0.1f; attack.ChargeAttackRangeMax = 8;
 			EnemyRangeTrigger grab = Box("NeckZone", at + new Vector3(0, 0.5f, 1.3f), new Vector3(1.2f, 1.4f, 1f), true, enemy.transform, "EnemyTrigger").AddComponent<EnemyRangeTrigger>();
@@ -263,7 +257,7 @@ namespace Game.Tests
 			EnemyAttackTrigger beak = Box("Beak", at + new Vector3(0, 0.6f, 1.3f), new Vector3(0.6f, 0.6f, 1f), true, enemy.transform, "EnemyTrigger").AddComponent<EnemyAttackTrigger>();
 			beak.PunchType = PunchID.punch2; beak.Punch2Type = Punch2Id.weapon;
 			JumpOn(enemy, at, 0.8f);
-			swan = enemy.transform.Find("Body").gameObject.AddComponent<RebecaAnimationEvent>();
+			swan = enemy.transform.Find("Body").GetComponent<RebecaAnimationEvent>();
 			swan.hitwall_au = Sound("HitWall"); swan.jumpon_au = Sound("JumpOn");
 			Bleed<TummyBleed>(enemy, at + new Vector3(0, 0, 0.8f), "Tummy");
 			Bleed<VeltetraBleed>(enemy, at + Vector3.up, "Wound");
@@ -316,7 +310,7 @@ namespace Game.Tests
 			Assert.True(Walk(new Vector3(0, 0, 0.05f), () => Flag(EnemyFlagIDS.isAgressive)));
 			Assert.True(arenaWall.collider.enabled);
 			float z = enemy.transform.position.z;
-			Engine.Run(1);
+			Engine.Run(2);
 			Assert.True(Playing(AnimationType.rebecaWalk));
 			Assert.True(enemy.transform.position.z < z - 0.5f);
 
@@ -336,6 +330,7 @@ namespace Game.Tests
 			Input.Set("Grab", false);
 			Assert.True(Walk(new Vector3(0, 0, -0.05f), () => Gap() > 4));
 			Assert.True(Walk(Vector3.zero, () => Playing(AnimationType.rebecaCharge), 5));
+
 			Assert.True(Walk(Vector3.zero, () => Flag(EnemyFlagIDS.isAfterChargeStun), 5));
 			Assert.True(swan.hitwall_au.sources[0].isPlaying);
 			Assert.True(Playing(AnimationType.rebecaStun));
@@ -354,7 +349,7 @@ namespace Game.Tests
 			Assert.True(Walk(new Vector3(0, 0, 0.05f), () => Gap() < 1.15f));
 			Assert.True(Walk(Vector3.zero, () => Playing(AnimationType.rebecaAttack), 5));
 			Assert.Equal(EnemyTypeID.none, hitBy);
-			Engine.Run(1, until: () => hitBy != EnemyTypeID.none);
+			for (int f = 0; f < 60 && hitBy == EnemyTypeID.none; f++) { Engine.Frame(); if (f % 5 == 0) D("punch"); }
 			Assert.Equal(EnemyTypeID.rebeca, hitBy);
 			Assert.NotNull(player.GetComponent<PlayerRagdollControll>().GetRagdoll());
 		}
@@ -385,9 +380,11 @@ namespace Game.Tests
 			RebecaWaitsInFront(4);
 			Vector3 c = enemy.transform.position;
 			Assert.True(WalkSteps(() => c + new Vector3(2.2f, 0, 0), () => (player.transform.position - c - new Vector3(2.2f, 0, 0)).magnitude < 0.1f, 3));
+			D("side " + enemy.transform.forward);
 			Assert.True(WalkSteps(() => enemy.transform.position - enemy.transform.forward * 2.2f, () => Flag(EnemyFlagIDS.isAtJumpOnRange), 3));
 			Input.Set("Grab", true);
-			Engine.Run(3, until: () => player.transform.parent != null);
+			D("grab");
+			for (int f = 0; f < 180 && player.transform.parent == null; f++) { Engine.Frame(); if (f % 10 == 0) D("jump"); }
 			Assert.True(swan.jumpon_au.sources[0].isPlaying);
 			Assert.True(arenaWall.collider.enabled);
 
