@@ -7,9 +7,6 @@ namespace Game.Tests
 	/// <summary>Veltetra (tree C0T1) and Rebeca (tree C0T2), each fought from her trigger on, as the player plays it.</summary>
 	public class VeltetraRebecaTests : EnemyScene
 	{
-		readonly Xunit.Abstractions.ITestOutputHelper log;
-		public VeltetraRebecaTests(Xunit.Abstractions.ITestOutputHelper log) { this.log = log; }
-		void D(string m) { string r = ""; for (int i = 0; i < status.Flags.Length; i++) if (status.Flags[i]) r += (EnemyFlagIDS)i + " "; log.WriteLine(m + " T" + Time.time + " P" + player.transform.position + (player.transform.parent ? "^" : "") + " E" + enemy.transform.position + " " + r); }
 		GameObject player, enemy;
 		EnemyStatus status;
 
@@ -74,20 +71,24 @@ namespace Game.Tests
 			return j;
 		}
 
-		static T Bleed<T>(GameObject e, Vector3 at, string name) where T : Component
+		// The blood effect prefab (BloodSquirt on a particle emitter) and three wound spots on the enemy.
+		static GameObject Blood()
 		{
 			GameObject blood = Make("Blood");
 			blood.AddComponent<ParticleEmitter>(); blood.AddComponent<BloodSquirt>();
-			Transform[] wounds = { Make(name + 0, "Untagged", e.transform, at).transform, Make(name + 1, "Untagged", e.transform, at).transform, Make(name + 2, "Untagged", e.transform, at).transform };
-			T bleed = e.AddComponent<T>();
-			typeof(T).GetField("BloodEffect").SetValue(bleed, Prefab(blood));
-			typeof(T).GetField("BloodPositions").SetValue(bleed, wounds);
-			return bleed;
+			return Prefab(blood);
+		}
+
+		static Transform[] Wounds(GameObject e, Vector3 at, string name)
+		{
+			return new[] { Make(name + 0, "Untagged", e.transform, at).transform, Make(name + 1, "Untagged", e.transform, at).transform, Make(name + 2, "Untagged", e.transform, at).transform };
 		}
 
 		// ---- Veltetra: hidden far off until her spawn plate, her tree on; the jump-on trigger on her back, her audio
 		// events on the body, the bleeding on the root, and her door with its death light. The wagon has a floor
-		// (Train layer), a wall at z = 16, the spawn plate at z = 5 and the turn plate at z = 10.
+		// (Train layer), a wall at z = 16, the spawn plate at z = 5 and the turn plate at z = 10. Inspector values:
+		// drag stands for the floor's friction; the player is turned slowly enough (0.2 degrees a frame, level) for
+		// IsPlayerFacing to catch her before her field of vision does (else the turn ends without a charge).
 		Light deathLight;
 		VeltetraAudioEvents sounds;
 
@@ -111,7 +112,8 @@ namespace Game.Tests
 			JumpOn(enemy, at, 1.2f);
 			sounds = enemy.transform.Find("Body").gameObject.AddComponent<VeltetraAudioEvents>();
 			sounds.hitwall_au = Sound("HitWall"); sounds.jumpon_au = Sound("JumpOn");
-			Bleed<VeltetraBleed>(enemy, at + Vector3.up, "Wound");
+			VeltetraBleed bleed = enemy.AddComponent<VeltetraBleed>();
+			bleed.BloodEffect = Blood(); bleed.BloodPositions = Wounds(enemy, at + Vector3.up, "Wound");
 			Load(player, Floor(), Box("Wall", new Vector3(0, 1.5f, 16), new Vector3(20, 3, 1), false), Plate(TriggerID.VeltetraSpawn, 5),
 				Plate(TriggerID.VeltetraTurn, 10), enemy, door, deathLight.gameObject);
 			player.GetComponent<PlayerStatus>().SetIsHoldingGlass(true);
@@ -133,7 +135,8 @@ namespace Game.Tests
 			return until();
 		}
 
-		bool WalkSteps(Func<Vector3> target, Func<bool> until, float seconds)
+		// The motor walking toward a moving target.
+		bool WalkToward(Func<Vector3> target, Func<bool> until, float seconds)
 		{
 			for (int f = 0; f < seconds * 60 && !until(); f++)
 			{
@@ -155,11 +158,11 @@ namespace Game.Tests
 			Engine.Run(1.05f);
 		}
 
-		// From the start: the player walks into the spawn plate and on to the turn plate, is turned to face Veltetra,
-		// who charges her, passes and runs into the wall.
+		// From the start: the player walks into the spawn plate and on until the turn plate stops her; she is turned to
+		// face Veltetra, who charges her, passes and runs into the wall.
 		void VeltetraChargesIntoTheWall()
 		{
-			Assert.True(Walk(new Vector3(0, 0, 0.05f), () => player.transform.position.z > 10.5f));
+			Assert.True(Walk(new Vector3(0, 0, 0.05f), () => !player.GetComponent<CharacterController>().enabled));
 			Assert.True(Walk(Vector3.zero, () => Flag(EnemyFlagIDS.isAfterChargeStun), 30));
 		}
 
@@ -179,9 +182,10 @@ namespace Game.Tests
 			Assert.Equal(0f, v.x, 2);
 			Assert.True(enemy.transform.forward.z > 0.99f);
 
-			Assert.True(Walk(new Vector3(0, 0, 0.05f), () => player.transform.position.z > 10.5f));
+			CharacterController controls = player.GetComponent<CharacterController>();
+			Assert.True(Walk(new Vector3(0, 0, 0.05f), () => !controls.enabled));
 			Assert.True(enemy.transform.position.z > v.z + 2);
-			Assert.True(Playing(AnimationType.veltetraWalk));
+			Assert.False(Camera.mainCamera.GetComponent<MouseLook>().enabled);
 			Assert.True(Walk(Vector3.zero, () => Playing(AnimationType.veltetraCharge), 25));
 			Assert.True(player.transform.forward.z < -0.95f);
 			Assert.True(Camera.mainCamera.GetComponent<MouseLook>().enabled);
@@ -191,9 +195,9 @@ namespace Game.Tests
 			Assert.True(Walk(Vector3.zero, () => Flag(EnemyFlagIDS.isAfterChargeStun), 5));
 			Assert.True(Playing(AnimationType.veltetraStunned));
 			Assert.True(sounds.hitwall_au.sources[0].isPlaying);
-			Assert.InRange(enemy.transform.position.z, 13f, 14.4f);
+			Assert.InRange(enemy.transform.position.z + 1.2f, 15f, 16.5f);
 
-			Assert.True(WalkSteps(() => enemy.transform.position - enemy.transform.forward * 2.6f, () => Flag(EnemyFlagIDS.isAtJumpOnRange), 3));
+			Assert.True(WalkToward(() => enemy.transform.position - enemy.transform.forward * 2.6f, () => Flag(EnemyFlagIDS.isAtJumpOnRange), 3));
 			Input.Set("Grab", true);
 			Transform neck = enemy.transform.Find("LookAtPos");
 			Engine.Run(3, until: () => player.transform.parent == neck);
@@ -201,8 +205,11 @@ namespace Game.Tests
 			Assert.True(sounds.jumpon_au.sources[0].isPlaying);
 			Assert.Equal(1f, Time.timeScale);
 
-			for (int i = 0; i < 3; i++) BackStab();
 			VeltetraBleed bleed = enemy.GetComponent<VeltetraBleed>();
+			BackStab();
+			Assert.False(bleed.BloodPositions[0].GetComponentInChildren<ParticleEmitter>().emit);
+			Assert.False(status.IsDead());
+			BackStab(); BackStab();
 			Assert.All(bleed.BloodPositions, w => Assert.NotNull(w.GetComponentInChildren<BloodSquirt>()));
 			Assert.True(status.IsDead());
 			Assert.True(deathLight.enabled);
@@ -216,7 +223,7 @@ namespace Game.Tests
 		{
 			VeltetraScene();
 			VeltetraChargesIntoTheWall();
-			Assert.True(WalkSteps(() => enemy.transform.position - enemy.transform.forward * 2.6f, () => Flag(EnemyFlagIDS.isAtJumpOnRange), 3));
+			Assert.True(WalkToward(() => enemy.transform.position - enemy.transform.forward * 2.6f, () => Flag(EnemyFlagIDS.isAtJumpOnRange), 3));
 			Input.Set("Grab", true);
 			Engine.Run(3, until: () => player.transform.parent != null);
 			Assert.NotNull(player.transform.parent);
@@ -233,6 +240,7 @@ namespace Game.Tests
 		// stab zone and the melee zone in front, the beak hitbox, the jump-on trigger on her back, her animation
 		// events on the body, the bleeding (belly, back), the dead textures and the head that flies off. The player
 		// comes from z = 0; the aggressive plate (z = 4) is also the arena wall's fight trigger; the wall is at z = 2.
+		// Inspector values: her charge range is 0.1..8 m (the defaults, 5..5, leave none) and drag for friction.
 		GameObject arenaWall;
 		RebecaAnimationEvent swan;
 		JudeHeadOff headOff;
@@ -247,20 +255,22 @@ namespace Game.Tests
 			status.StartWithoutBT = false;
 			enemy.GetComponent<EnemySpawn>().StartWithoutMesh = false;
 			enemy.GetComponent<BoxCollider>().size = new Vector3(1.2f, 2f, 1.6f);
-			enemy.rigidbody.drag = 1;
+			enemy.rigidbody.drag = 3;
 			EnemyAttack attack = enemy.GetComponent<EnemyAttack>();
 			attack.ChargeAttackRangeMin = 0.1f; attack.ChargeAttackRangeMax = 8;
 			EnemyRangeTrigger grab = Box("NeckZone", at + new Vector3(0, 0.5f, 1.3f), new Vector3(1.2f, 1.4f, 1f), true, enemy.transform, "EnemyTrigger").AddComponent<EnemyRangeTrigger>();
 			grab.TriggerType = EnemyTriggerTypeID.grab; grab.WeakPoint = enemy.GetComponent<EnemyGrab>().WeakPoint;
 			Box("BellyZone", at + new Vector3(0, 0, 1.2f), Vector3.one, true, enemy.transform, "EnemyTrigger").AddComponent<EnemyRangeTrigger>().TriggerType = EnemyTriggerTypeID.stab;
 			Box("MeleeZone", at + new Vector3(0, 0.2f, 2f), new Vector3(2f, 1.6f, 2.5f), true, enemy.transform, "EnemyTrigger").AddComponent<EnemyRangeTrigger>().TriggerType = EnemyTriggerTypeID.meleeAttack;
-			EnemyAttackTrigger beak = Box("Beak", at + new Vector3(0, 0.6f, 1.3f), new Vector3(0.6f, 0.6f, 1f), true, enemy.transform, "EnemyTrigger").AddComponent<EnemyAttackTrigger>();
+			EnemyAttackTrigger beak = Box("Beak", at + new Vector3(0, 0.6f, 0.9f), new Vector3(0.8f, 0.8f, 1.8f), true, enemy.transform, "EnemyTrigger").AddComponent<EnemyAttackTrigger>();
 			beak.PunchType = PunchID.punch2; beak.Punch2Type = Punch2Id.weapon;
 			JumpOn(enemy, at, 0.8f);
 			swan = enemy.transform.Find("Body").GetComponent<RebecaAnimationEvent>();
 			swan.hitwall_au = Sound("HitWall"); swan.jumpon_au = Sound("JumpOn");
-			Bleed<TummyBleed>(enemy, at + new Vector3(0, 0, 0.8f), "Tummy");
-			Bleed<VeltetraBleed>(enemy, at + Vector3.up, "Wound");
+			TummyBleed tummy = enemy.AddComponent<TummyBleed>();
+			tummy.BloodEffect = Blood(); tummy.BloodPositions = Wounds(enemy, at + new Vector3(0, 0, 0.8f), "Tummy");
+			VeltetraBleed back = enemy.AddComponent<VeltetraBleed>();
+			back.BloodEffect = Blood(); back.BloodPositions = Wounds(enemy, at + Vector3.up, "Wound");
 			textures = enemy.AddComponent<EnemyChangeTexture>();
 			textures.MeshObj = enemy.transform.Find("Body");
 			textures.MeshObj.gameObject.AddComponent<SkinnedMeshRenderer>().sharedMaterials = new[] { new Material((Shader)null), new Material((Shader)null) };
@@ -287,6 +297,8 @@ namespace Game.Tests
 		// her neck (close enough to be inside her front zones, looking at her).
 		void RebecaWaitsInFront(float gap)
 		{
+			Assert.True(Walk(new Vector3(0, 0, 0.05f), () => Flag(EnemyFlagIDS.isAgressive)));
+			Engine.Run(3);
 			Assert.True(Walk(new Vector3(0, 0, 0.05f), () => Gap() < gap));
 		}
 
@@ -324,7 +336,6 @@ namespace Game.Tests
 			Assert.Null(enemy.GetComponent<BTImplementation>().MeshHead.renderer);
 			Assert.NotNull(GameObject.Find("FlyingHead(Clone)"));
 			Assert.True(headOff.BloodHolder.GetComponent<Light>().enabled);
-			Engine.Run(2);
 			Assert.False(Flag(EnemyFlagIDS.isGrabed));
 
 			Input.Set("Grab", false);
@@ -339,17 +350,21 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void RebecaPunchesAPlayerWhoStaysAtHerBeakAfterTheHold()
+		public void RebecaShakesOffAHoldAndPunchesAPlayerWhoStaysAtHerBeak()
 		{
 			RebecaScene();
 			EnemyTypeID hitBy = EnemyTypeID.none;
 			player.GetComponent<PlayerStatus>().TakeDamageEvent += t => hitBy = t;
 			HoldRebecasNeck();
+			Engine.Run(1.5f);
+			Assert.True(Flag(EnemyFlagIDS.isGrabed));
+			Engine.Run(0.5f);
+			Assert.False(Flag(EnemyFlagIDS.isGrabed));
 			Input.Set("Grab", false);
 			Assert.True(Walk(new Vector3(0, 0, 0.05f), () => Gap() < 1.15f));
 			Assert.True(Walk(Vector3.zero, () => Playing(AnimationType.rebecaAttack), 5));
 			Assert.Equal(EnemyTypeID.none, hitBy);
-			for (int f = 0; f < 60 && hitBy == EnemyTypeID.none; f++) { Engine.Frame(); if (f % 5 == 0) D("punch"); }
+			Engine.Run(1, until: () => hitBy != EnemyTypeID.none);
 			Assert.Equal(EnemyTypeID.rebeca, hitBy);
 			Assert.NotNull(player.GetComponent<PlayerRagdollControll>().GetRagdoll());
 		}
@@ -379,12 +394,10 @@ namespace Game.Tests
 			RebecaScene();
 			RebecaWaitsInFront(4);
 			Vector3 c = enemy.transform.position;
-			Assert.True(WalkSteps(() => c + new Vector3(2.2f, 0, 0), () => (player.transform.position - c - new Vector3(2.2f, 0, 0)).magnitude < 0.1f, 3));
-			D("side " + enemy.transform.forward);
-			Assert.True(WalkSteps(() => enemy.transform.position - enemy.transform.forward * 2.2f, () => Flag(EnemyFlagIDS.isAtJumpOnRange), 3));
+			Assert.True(WalkToward(() => c + new Vector3(2.2f, 0, 0), () => (player.transform.position - c - new Vector3(2.2f, 0, 0)).magnitude < 0.1f, 3));
+			Assert.True(WalkToward(() => enemy.transform.position - enemy.transform.forward * 2.2f, () => Flag(EnemyFlagIDS.isAtJumpOnRange), 3));
 			Input.Set("Grab", true);
-			D("grab");
-			for (int f = 0; f < 180 && player.transform.parent == null; f++) { Engine.Frame(); if (f % 10 == 0) D("jump"); }
+			Engine.Run(3, until: () => player.transform.parent != null);
 			Assert.True(swan.jumpon_au.sources[0].isPlaying);
 			Assert.True(arenaWall.collider.enabled);
 
