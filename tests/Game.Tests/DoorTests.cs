@@ -50,19 +50,6 @@ namespace Game.Tests
 			Activate(root, slab.gameObject, knob.gameObject, stand);
 		}
 
-		static SoundSource Sound(string name)
-		{
-			var g = Make(name);
-			var src = g.AddComponent<AudioSource>();
-			src.clip = AudioClip.Create(name, 441000, 1, 44100, false);
-			var s = g.AddComponent<SoundSource>();
-			s.cycleAutomaticly = false; s.sources = new[] { src };
-			Activate(g);
-			return s;
-		}
-
-		static bool Playing(SoundSource s) { return s.sources[0].isPlaying; }
-
 		// Drags the mouse left, as the player does with the knob held, for the given frames.
 		static void Drag(int frames)
 		{
@@ -76,7 +63,7 @@ namespace Game.Tests
 		{
 			MakePlayer(new Vector3(0, 1, 0));
 			MakeDoor();
-			SoundSource creak = Sound("Creak");
+			SoundSource creak = Sound("Creak", 10);
 			var activated = creak.gameObject.AddComponent<DoorActivatedSound>();
 			activated.DoorCollider = door.gameObject; activated.NewVolume = 0.4f; activated.DoorSound = creak.gameObject;
 			Engine.Run(0.2f);
@@ -257,7 +244,7 @@ namespace Game.Tests
 			job.deleteInRuntime = new[] { "Seats" }; job.TrainToDelete = wagon.gameObject; job.AdditionalDelete = new[] { extra.gameObject };
 			job.doorWindow = window.gameObject; job.dummyTrain = dummy.transform.parent.gameObject; job.newTrainPosition = new Vector3(20, 0, 5);
 			job.vanishMaterial = new Material(Shader.Find("Transparent/Diffuse")) { color = Color.white };
-			job.splitting = Sound("Split"); job.trainDisp = Sound("Away"); job.trainDisappear = Sound("Gone");
+			job.splitting = Sound("Split", 10); job.trainDisp = Sound("Away", 10); job.trainDisappear = Sound("Gone", 10);
 			var player = Make("Player", "Player", null, new Vector3(0, 1, -5));
 			player.AddComponent<CharacterController>();
 			Activate(trigger, job.DoorObject, dummy.transform.parent.gameObject, player);
@@ -354,7 +341,7 @@ namespace Game.Tests
 			var zone = Make("Flashback", tag, null, at);
 			var box = zone.AddComponent<BoxCollider>(); box.isTrigger = true; box.size = new Vector3(4, 4, 4);
 			var clip = zone.AddComponent<VideoClipTrigger>();
-			clip.GlobalScripts = global; clip.MovieText = new MovieTexture { duration = 3 }; clip.FlashBackAu = Sound("Flash");
+			clip.GlobalScripts = global; clip.MovieText = new MovieTexture { duration = 3 }; clip.FlashBackAu = Sound("Flash", 10);
 			clip.RelevantObjects = new System.Collections.Generic.List<GameObject>(relevant);
 			Activate(global, zone);
 			return clip;

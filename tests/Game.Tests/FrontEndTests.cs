@@ -480,20 +480,6 @@ namespace Game.Tests
 			Engine.Frame();
 		}
 
-		static SoundSource Sound()
-		{
-			var g = Make("Sound");
-			var source = g.AddComponent<AudioSource>();
-			source.clip = AudioClip.Create("clip", 48000, 1, 48000, false);
-			var sound = g.AddComponent<SoundSource>();
-			sound.cycleAutomaticly = false;
-			sound.sources = new[] { source };
-			Activate(g);
-			return sound;
-		}
-
-		static bool Playing(SoundSource s) { return s.sources[0].isPlaying; }
-
 		// 48 kHz mono: a sine of hz1 in the first half, of hz2 in the second (0 is silence).
 		static AudioClip Music(float hz1, float hz2, float seconds)
 		{

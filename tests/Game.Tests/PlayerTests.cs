@@ -44,20 +44,6 @@ namespace Game.Tests
 			return c;
 		}
 
-		static SoundSource Sound(string name)
-		{
-			var g = Make(name);
-			var a = g.AddComponent<AudioSource>();
-			a.clip = Clip(1);
-			var s = g.AddComponent<SoundSource>();
-			s.cycleAutomaticly = false;
-			s.sources = new[] { a };
-			Activate(g);
-			return s;
-		}
-
-		static bool Playing(SoundSource s) { return s.sources[0].isPlaying; }
-
 		static float Level(AudioSource a) { var b = new float[1]; a.GetOutputData(b, 0); return b[0]; }
 
 		static void Tap(string button) { Input.Set(button, true); Engine.Frame(); Input.Set(button, false); Engine.Frame(); }

@@ -23,5 +23,20 @@ namespace Game.Tests
 			return g;
 		}
 		protected static void Activate(params GameObject[] objects) { foreach (var g in objects) g.active = true; }
+
+		/// <summary>A game SoundSource (one AudioSource with a silent clip of the given length), awake, played by the code.</summary>
+		protected static SoundSource Sound(string name = "Sound", float seconds = 1f)
+		{
+			var g = Make(name);
+			var source = g.AddComponent<AudioSource>();
+			source.clip = AudioClip.Create(name, (int)(44100 * seconds), 1, 44100, false);
+			var sound = g.AddComponent<SoundSource>();
+			sound.cycleAutomaticly = false;
+			sound.sources = new[] { source };
+			Activate(g);
+			return sound;
+		}
+
+		protected static bool Playing(SoundSource sound) { return System.Array.Exists(sound.sources, s => s.isPlaying); }
 	}
 }

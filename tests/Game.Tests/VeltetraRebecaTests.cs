@@ -46,17 +46,6 @@ namespace Game.Tests
 			return g;
 		}
 
-		static SoundSource Sound(string name)
-		{
-			GameObject g = Make(name);
-			AudioSource src = g.AddComponent<AudioSource>();
-			src.clip = AudioClip.Create(name, 44100, 1, 44100, false);
-			SoundSource s = g.AddComponent<SoundSource>();
-			s.cycleAutomaticly = false; s.sources = new[] { src };
-			Activate(g);
-			return s;
-		}
-
 		static GameObject Floor() { return Box("Floor", new Vector3(0, -0.5f, 0), new Vector3(100, 1, 100), false, null, "Train"); }
 
 		// The jump-on trigger over the rump (built facing +z from at), with its spots: the rider sits just behind the

@@ -729,6 +729,5 @@ namespace Game.Tests
 			return ss;
 		}
 
-		static bool Playing(SoundSource ss) { return ss.sources.Any(s => s.isPlaying); }
 	}
 }
