@@ -51,10 +51,9 @@ namespace UnityEngine
 
 	public class Animation : Behaviour
 	{
-		// The states and the queue; a copy made by Instantiate shares its original's table until first use, then takes its own.
+		// The states and the queue.
 		sealed class Table
 		{
-			public Animation owner;
 			public Dictionary<string, AnimationState> states = new Dictionary<string, AnimationState>();
 			public List<AnimationState> queue = new List<AnimationState>();
 			public List<float> queuedAt = new List<float>();
@@ -114,16 +113,18 @@ namespace UnityEngine
 		{
 			get
 			{
-				if (table == null) table = new Table { owner = this };
-				else if (!ReferenceEquals(table.owner, this))
-				{
-					Table own = new Table { owner = this, queuedAt = new List<float>(table.queuedAt) };
-					foreach (KeyValuePair<string, AnimationState> kv in table.states) own.states[kv.Key] = kv.Value.CopyFor(this);
-					own.queue = table.queue.ConvertAll(q => own.states[q.name]);
-					table = own;
-				}
+				if (table == null) table = new Table();
 				return table;
 			}
+		}
+
+		// A copy made by Instantiate takes its own states and queue.
+		internal override void OnClone()
+		{
+			Table own = new Table { queuedAt = new List<float>(Tab.queuedAt) };
+			foreach (KeyValuePair<string, AnimationState> kv in table.states) own.states[kv.Key] = kv.Value.CopyFor(this);
+			own.queue = table.queue.ConvertAll(q => own.states[q.name]);
+			table = own;
 		}
 
 		AnimationState State(string name)

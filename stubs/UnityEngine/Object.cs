@@ -64,6 +64,7 @@ namespace UnityEngine
 			if (!(original is GameObject src))
 			{
 				var o = (Object)original.MemberwiseClone();
+				o.OnClone();
 				o.name = original.name + "(Clone)";
 				return o;
 			}
@@ -75,6 +76,9 @@ namespace UnityEngine
 			Engine.Activate(root);
 			return root;
 		}
+
+		// Called on a copy made by Instantiate, right after its fields are copied: a type that keeps tables gives the copy its own.
+		internal virtual void OnClone() { }
 
 		static GameObject CloneTree(GameObject src, Dictionary<Object, Object> map)
 		{
@@ -92,6 +96,7 @@ namespace UnityEngine
 				copy.gameObject = g;
 				copy.started = false;
 				copy.awoken = false;
+				copy.OnClone();
 				g.components.Add(copy);
 				map[c] = copy;
 			}
