@@ -111,7 +111,6 @@ public class DemonDraggingChild : MonoBehaviour
         }
         else if (TestBlink)
         {
-            _t = 0;
             _canBlink = true;
         }
     }

@@ -1,8 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Trigger that checks the player entering and leaving while the linked door is shut; neither
-/// branch acts yet.
+/// Trigger that makes the player reach out to the linked door's knob while she is inside it and
+/// the door is shut.
 /// </summary>
 public class DoorReachIndication : MonoBehaviour
 {
@@ -25,6 +25,7 @@ public class DoorReachIndication : MonoBehaviour
     {
         if (collider.gameObject == _player && !DoorCollider.GetComponent<Door>().IsDoorOpen())
         {
+            _player.GetComponent<PlayerStatus>().ReachOut(DoorCollider.GetComponent<Door>().DoorNob.transform);
         }
     }
 
@@ -32,6 +33,7 @@ public class DoorReachIndication : MonoBehaviour
     {
         if (collider.gameObject == _player && !DoorCollider.GetComponent<Door>().IsDoorOpen())
         {
+            _player.GetComponent<PlayerStatus>().UnReachOut();
         }
     }
     #endregion

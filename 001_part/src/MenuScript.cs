@@ -49,13 +49,14 @@ public class MenuScript : MonoBehaviour
         	Application.LoadLevel("CutScene");
         }
         
-        // Controls and Credits do nothing here.
         if(GUI.Button(new Rect(Screen.width/2-40,Screen.height/2+90-75,80,20), "", style))
         {
+        	Application.LoadLevel("ControlsScene");
         }
         
         if(GUI.Button(new Rect(Screen.width/2-40,Screen.height/2+120-75,80,20), "", style))
         {
+        	Application.LoadLevel("CreditsScene");
         }
         
         if(GUI.Button(new Rect(Screen.width/2-40,Screen.height/2+150-75,80,20), "", style))

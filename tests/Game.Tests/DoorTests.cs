@@ -66,8 +66,23 @@ namespace Game.Tests
 			SoundSource creak = Sound("Creak", 10);
 			var activated = creak.gameObject.AddComponent<DoorActivatedSound>();
 			activated.DoorCollider = door.gameObject; activated.NewVolume = 0.4f; activated.DoorSound = creak.gameObject;
+			var indication = Make("ReachIndication", "Untagged", null, new Vector3(0, 1, 4));
+			var zone = indication.AddComponent<BoxCollider>(); zone.isTrigger = true; zone.size = new Vector3(4, 4, 2);
+			indication.AddComponent<DoorReachIndication>().DoorCollider = door.gameObject;
+			body.animation.AddClip("Mother_Indication_End", 1);
+			Activate(indication);
 			Engine.Run(0.2f);
 			Vector3 hand = reach.transform.position;
+
+			// The indication zone before the shut door: she reaches for its knob whichever way she faces, and lets go on leaving.
+			player.transform.rotation = Quaternion.Euler(0, 180, 0);
+			player.transform.position = new Vector3(0, 1, 4);
+			Engine.Run(0.1f);
+			Assert.Equal(knob.position, reach.transform.position);
+			player.transform.position = new Vector3(0, 1, 0);
+			Engine.Run(0.1f);
+			Assert.True(body.animation.IsPlaying("Mother_Indication_End"));
+			reach.transform.position = hand;
 
 			// In range with her back to the door: no reach; facing it: the hand goes to the knob.
 			player.transform.rotation = Quaternion.Euler(0, 180, 0);

@@ -119,7 +119,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void OnGUIMenuStartsAndQuitsAndShowsItsLabelsAbove70Hz()
+		public void OnGUIMenuStartsOpensControlsAndCreditsQuitsAndShowsItsLabelsAbove70Hz()
 		{
 			var cam = Make("Main Camera", "MainCamera");
 			cam.AddComponent<AudioSource>().clip = Music(46.875f, 93.75f, 2f);
@@ -137,7 +137,17 @@ namespace Game.Tests
 			Assert.Empty(Application.levelsAsked);
 			GUI.click = new Vector2(512, 349);
 			Engine.Frame();
-			Assert.Equal(new[] { "CutScene" }, Application.levelsAsked);
+			// Each load leaves the menu behind; the invisible buttons act with or without the labels.
+			foreach (float y in new[] { 409, 439 })
+			{
+				cam = Make("Main Camera", "MainCamera");
+				cam.AddComponent<AudioSource>();
+				cam.AddComponent<MenuScript>();
+				Activate(cam);
+				GUI.click = new Vector2(512, y);
+				Engine.Frame();
+			}
+			Assert.Equal(new[] { "CutScene", "ControlsScene", "CreditsScene" }, Application.levelsAsked);
 		}
 
 		[Fact]

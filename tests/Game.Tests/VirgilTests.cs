@@ -454,22 +454,34 @@ namespace Game.Tests
 			exit.AddComponent<DoorExitZone>().DoorCollider = door;
 			Activate(exit);
 			GameObject wake, demon = DemonGroup("DemonAndChild 1", new Vector3(10, 0, 0), door, out wake);
+			// A "SpecialDrag" one beside it keeps still until the door closes, then blinks for the whole BlinkTime.
+			GameObject specialWake, special = DemonGroup("DemonAndChild 2", new Vector3(10, 0, 0), door, out specialWake);
+			special.tag = "SpecialDrag";
 			var mesh = demon.transform.GetChild(0).gameObject;
+			var specialMesh = special.transform.GetChild(0).gameObject;
 			var panel = door.GetComponent<Door>().DoorObject.transform;
+			float closedAt = -1, specialGoneAt = -1;
+			door.GetComponent<Door>().Closing += () => { if (closedAt < 0) closedAt = Time.time; };
 			Engine.Run(0.5f);
 			Assert.False(demon.active);
 
 			player.transform.position = wake.transform.position;
 			Engine.Run(0.1f);
 			Assert.True(demon.active && mesh.active);
-			bool blinkedOut = false; float widest = 0;
+			bool blinkedOut = false, specialBlinkedEarly = false, specialBlinkedOut = false; float widest = 0;
 			Engine.Run(10f, until: () =>
 			{
 				blinkedOut |= demon && !mesh.active;
+				specialBlinkedEarly |= closedAt < 0 && !specialMesh.active;
+				specialBlinkedOut |= special && !specialMesh.active;
+				if (!special && specialGoneAt < 0) specialGoneAt = Time.time;
 				widest = Mathf.Max(widest, panel.position.z);
-				return !demon;
+				return !demon && !special;
 			});
 			Assert.True(blinkedOut);
+			Assert.False(specialBlinkedEarly);
+			Assert.True(specialBlinkedOut);
+			Assert.InRange(specialGoneAt - closedAt, 1.9f, 2.2f);
 			Assert.InRange(widest, 2.9f, 3f);
 			Assert.Equal(0f, panel.position.z, 2);
 			Assert.False(demon);
