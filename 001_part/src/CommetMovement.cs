@@ -45,7 +45,7 @@ public class CommetMovement : MonoBehaviour
         _dir = transform.up * -1;
 
         // Scaled by deltaTime so Speed is in units per second.
-        transform.Translate(_dir * Time.deltaTime * Speed);
+        transform.position += _dir * Time.deltaTime * Speed;
 
         // Below MinY the timed stop is cancelled and emission ends now. The object itself is not
         // destroyed here.

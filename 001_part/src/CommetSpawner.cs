@@ -74,7 +74,7 @@ public class CommetSpawner : MonoBehaviour
         if(RandomizeDirection)
         {
             _angle = Random.Range(-HalfAngle, HalfAngle);
-            _dir = Quaternion.Euler(new Vector3(0, 0, _angle)) * _dir;
+            _dir = Quaternion.Euler(new Vector3(_angle, 0, 0)) * _dir;
 
             if (MirrorDirection)
             {

@@ -356,7 +356,8 @@ namespace Game.Tests
 			spawner.Width = 20;
 			spawner.SpawnFrequency = 1;
 			spawner.RandomizeFrequency = false;
-			spawner.Direction = new Vector2(0, 1);
+			spawner.Direction = new Vector2(1, 2);
+			spawner.HalfAngle = 25;
 			Go();
 			Engine.Prefab(comet);
 			Func<CommetMovement[]> comets = () => (CommetMovement[])UnityEngine.Object.FindObjectsOfType(typeof(CommetMovement));
@@ -371,10 +372,15 @@ namespace Game.Tests
 			Assert.InRange(first.particleEmitter.minSize, 0.1f, 0.11f);
 			Engine.Run(1f);
 			Assert.Equal(2, comets().Length);
-			Assert.Equal(0, Vector3.Distance(at - new Vector3(0, 20, 0), first.transform.position), 3);
+			Assert.Equal(0, Vector3.Distance(at - first.transform.up * 20, first.transform.position), 3);
 			Assert.True(first.particleEmitter.emit);
 			Engine.Run(1.1f);
 			Assert.False(first.particleEmitter.emit);
+
+			// Each comet's up axis lies within HalfAngle of Direction (z mirrored or not), spread across it.
+			Engine.Run(16f);
+			var offAxis = comets().Select(c => Mathf.Min(Vector3.Angle(c.transform.up, new Vector3(0, 2, 1)), Vector3.Angle(c.transform.up, new Vector3(0, 2, -1)))).ToList();
+			Assert.InRange(offAxis.Max(), 15f, 25.01f);
 		}
 
 		// Item 5: scenery.
