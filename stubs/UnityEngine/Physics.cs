@@ -167,7 +167,7 @@ namespace UnityEngine
 		public Vector3 point { get; internal set; }
 		public float distance { get; internal set; }
 		public Collider collider { get; internal set; }
-		public Transform transform { get { return collider ? collider.transform : null; } }
+		public Transform transform { get { return !collider ? null : collider.attachedRigidbody ? collider.attachedRigidbody.transform : collider.transform; } }
 	}
 
 	public static class Physics

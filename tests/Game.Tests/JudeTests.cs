@@ -14,8 +14,8 @@ namespace Game.Tests
 		bool Playing(GameObject g, AnimationType clip) { return g.animation.IsPlaying(AnimationManager.GetAnimationName(clip)); }
 
 		// Jude at the origin, tree on, his door locked; six path points across z (sides z > 0 and z < 0); the player at
-		// `at`, facing +z. Wake() loads them.
-		void Scene(Vector3 at)
+		// `at`, facing +z; his stab zone of the radius. Wake() loads them.
+		void Scene(Vector3 at, float stabRadius = 1.5f)
 		{
 			player = Player(at);
 			jude = Enemy(EnemyTypeID.jude);
@@ -29,7 +29,7 @@ namespace Game.Tests
 			status.LockedDoor = d.transform;
 			jude.GetComponent<EnemyRandomWalk>().SymetricalOnAxis = AxisID.xPositive;
 			RangeTrigger(jude, EnemyTriggerTypeID.grab, 1.5f);
-			RangeTrigger(jude, EnemyTriggerTypeID.stab, 1.5f);
+			RangeTrigger(jude, EnemyTriggerTypeID.stab, stabRadius);
 			PathPoints(EnemyTypeID.jude, new Vector3(-6, 0, 4), new Vector3(0, 0, 4), new Vector3(6, 0, 4),
 				new Vector3(-6, 0, -4), new Vector3(0, 0, -4), new Vector3(6, 0, -4));
 		}
@@ -67,7 +67,8 @@ namespace Game.Tests
 		[Fact]
 		public void GrabbedAtGrabRangeJudeShakesThePlayerOff()
 		{
-			Scene(new Vector3(0, 0, -1.2f));
+			// She stands outside his smaller stab zone: her line of sight to him meets that child zone first.
+			Scene(new Vector3(0, 0, -1.2f), 1f);
 			Wake();
 			GrabHim();
 			Assert.True(Flag(EnemyFlagIDS.isGrabed));
