@@ -20,6 +20,8 @@ static class Program
 
 		// A fight on the train: the player and the four enemies, as the scene holds them.
 		Engine.Reset();
+		// A fixed seed, so that the random walks, and with them the printed fight, are the same on every run.
+		UnityEngine.Random.InitState(29);
 		created.Clear();
 		GameObject player = Player();
 		// Jude's and Synelia's random-walk path points, and the wall Synelia carries the player through.
@@ -27,8 +29,21 @@ static class Program
 			for (int i = 0; i < 6; i++)
 				Scene("PathPoint", "Untagged", null, new Vector3(i % 3 * 6f - 6f, 0, z + (i < 3 ? 4f : -4f))).AddComponent<RandomWalkPathPoint>().EnemyType = type;
 		Scene("Wall", "SyneliaWall", null, new Vector3(0, 0, -16)).AddComponent<BoxCollider>().size = new Vector3(4, 4, 0.5f);
+		// The spots of Synelia's carry: the third-person camera, her hand and where the carried player lies.
+		foreach (var (tag, at) in new[] { ("3rdPersonCamera", new Vector3(0, 3, -9)), ("MotherCarriedHandPos", new Vector3(0, 1, -12)), ("SyneliaPlayerPos", new Vector3(0, 1, -12.5f)) })
+			Scene(tag, tag, null, at);
+		// Veltetra's spawn plate on the player's way.
+		GameObject plate = Scene("VeltetraSpawn", "Untagged", null, new Vector3(0, 0.2f, 2.2f));
+		plate.layer = LayerMask.NameToLayer("Trigger");
+		BoxCollider plateBox = plate.AddComponent<BoxCollider>();
+		plateBox.size = new Vector3(6, 0.4f, 1);
+		plateBox.isTrigger = true;
+		plate.AddComponent<TriggerEventHandler>().ThisTriggerID = TriggerID.VeltetraSpawn;
 		GameObject[] enemies = { Enemy(EnemyTypeID.jude, new Vector3(0, 0, 4)), Enemy(EnemyTypeID.veltetra, new Vector3(12, 0, 0)),
 			Enemy(EnemyTypeID.rebeca, new Vector3(-12, 0, 0)), Enemy(EnemyTypeID.synelia, new Vector3(0, 0, -12)) };
+		// Jude faces the player, Synelia her wall; she walks at her scene's pace.
+		enemies[0].transform.rotation = enemies[3].transform.rotation = Quaternion.LookRotation(-Vector3.forward);
+		enemies[3].GetComponent<EnemyMovement>().ChargeMoveSpeed = 1.5f;
 		foreach (var root in created.Where(g => g.transform.parent == null).ToList()) Load(root);
 		PlayerStatus status = player.GetComponent<PlayerStatus>();
 		status.GrabEvent += down => Console.WriteLine("  event: grab " + (down ? "down" : "up"));
@@ -40,15 +55,21 @@ static class Program
 		var lastFlags = enemies.Select(e => (bool[])e.GetComponent<EnemyStatus>().Flags.Clone()).ToArray();
 		FieldInfo treeField = typeof(BTImplementation).GetField("_thisTree", BindingFlags.Instance | BindingFlags.NonPublic);
 
-		for (int second = 1; second <= 12 && !dead; second++)
+		for (int second = 1; second <= 18 && !dead; second++)
 		{
-			// Walk toward Jude for four seconds, then hold Grab and stab once a second.
-			Input.SetAxis("Vertical", second <= 4 ? 1f : 0f);
-			Input.Set("Grab", second > 4);
-			player.GetComponent<CharacterController>().Move((enemies[0].transform.position - player.transform.position).normalized * (second <= 4 ? 0.8f : 0f));
+			// Step up to Jude and grab him, hold on and stab once a second; from the fourth second, turn to Synelia, walk up
+			// to her and grab her.
+			bool synelia = second > 3;
+			Vector3 way = enemies[synelia ? 3 : 0].transform.position - player.transform.position;
+			way.y = 0;
+			float step = second == 1 ? 2.6f : synelia ? Mathf.Clamp(way.magnitude - 1f, 0f, 4f) : 0f;
+			if (synelia) player.transform.rotation = Quaternion.LookRotation(way);
+			Input.SetAxis("Vertical", step < 0.1f ? 0f : 1f);
+			Input.Set("Grab", second != 4 && step < 0.1f);
+			player.GetComponent<CharacterController>().Move(way.normalized * step);
 			for (int frame = 0; frame < 60; frame++)
 			{
-				Input.Set("Stab", second > 5 && frame == 0);
+				Input.Set("Stab", second > 1 && !synelia && frame == 0);
 				Engine.Frame(1f / 60f);
 			}
 			Console.WriteLine("t=" + Time.time.ToString("0.0") + " s  player health " + health.GetValue(status));
@@ -99,8 +120,21 @@ static class Program
 		GameObject cam = Scene("Main Camera", "MainCamera", head.transform, Vector3.up * 1.6f);
 		cam.AddComponent<Camera>();
 		cam.AddComponent<MouseLook>().axes = MouseLook.RotationAxes.MouseY;
+		cam.AddComponent<CameraEffects>();
 		p.AddComponent<CharacterController>();
-		p.AddComponent<PlayerRagdollControll>().NormalBodyPlayer = body;
+		PlayerRagdollControll ragdoll = p.AddComponent<PlayerRagdollControll>();
+		ragdoll.NormalBodyPlayer = body;
+		// The knock-down ragdoll, a prefab: its head takes the camera, a shoulder takes the hit.
+		GameObject doll = Scene("Ragdoll");
+		Scene("RagdollHead", "RagdollHead", doll.transform);
+		Scene("Shoulder", "RagdollShoulder", doll.transform).AddComponent<Rigidbody>();
+		Engine.Prefab(doll);
+		created.Remove(doll);
+		ragdoll.RagdollPlayer = doll;
+		ragdoll.LookUp = ragdoll.CameraPosition = head;
+		ragdoll.RecoverTimer = 2;
+		ragdoll.GetUpTimer = 0.5f;
+		ragdoll.PushRecoverTimer = 1;
 		p.AddComponent<MouseLook>().axes = MouseLook.RotationAxes.MouseX;
 		Transform shoulder = Scene("Shoulder", "Untagged", body.transform, new Vector3(0.2f, 1.4f, 0)).transform;
 		Transform elbow = Scene("Elbow", "Untagged", shoulder, new Vector3(0.2f, 1.1f, 0.2f)).transform;
@@ -129,7 +163,7 @@ static class Program
 		if (type == EnemyTypeID.synelia)
 		{
 			status.SyneliaHandlle = Scene("Handle", "Untagged", e.transform, position + Vector3.forward).transform;
-			status.SyneliaDestination = Scene("SyneliaDestination", "Untagged", e.transform, position - Vector3.forward * 12f).transform;
+			status.SyneliaDestination = Scene("SyneliaDestination", "Untagged", null, position - Vector3.forward * 6f).transform;
 		}
 		if (type != EnemyTypeID.synelia) status.GhostAnimationObject = Clips(Scene("Ghost", "Untagged", e.transform, position), type);
 		BTImplementation bt = e.AddComponent<BTImplementation>();
@@ -158,12 +192,23 @@ static class Program
 			range.TriggerType = zone;
 			range.WeakPoint = neck;
 		}
+		// Jude's fist, the hitbox of his punch 1.
+		if (type == EnemyTypeID.jude)
+		{
+			GameObject fist = Scene("Fist", "Untagged", e.transform, position + new Vector3(0, 1f, 0.8f));
+			BoxCollider fistBox = fist.AddComponent<BoxCollider>();
+			fistBox.size = new Vector3(0.6f, 0.6f, 1.2f);
+			fistBox.isTrigger = true;
+			fist.AddComponent<EnemyAttackTrigger>().PunchType = PunchID.punch1;
+		}
 		e.AddComponent<EnemyStab>();
 		e.AddComponent<EnemyHealth>();
 		e.AddComponent<EnemyMovement>();
 		if (type != EnemyTypeID.synelia) e.AddComponent<EnemyAttack>();
 		e.AddComponent<EnemyActions>();
-		e.AddComponent<EnemySpawn>();
+		// Veltetra stays hidden until the player steps on her spawn plate, then appears behind her.
+		e.AddComponent<EnemySpawn>().SpawnDistanceMultiplier = 3;
+		status.IsSpawned = type != EnemyTypeID.veltetra;
 		return e;
 	}
 
