@@ -167,7 +167,15 @@ namespace UnityEngine
 		public Vector3 point { get; internal set; }
 		public float distance { get; internal set; }
 		public Collider collider { get; internal set; }
-		public Transform transform { get { return !collider ? null : collider.attachedRigidbody ? collider.attachedRigidbody.transform : collider.transform; } }
+		public Transform transform
+		{
+			get
+			{
+				if (!collider) return null;
+				Rigidbody body = collider.attachedRigidbody;
+				return body ? body.transform : collider.transform;
+			}
+		}
 	}
 
 	public static class Physics
