@@ -33,11 +33,8 @@ static class Program
 		foreach (var (tag, at) in new[] { ("3rdPersonCamera", new Vector3(0, 3, -9)), ("MotherCarriedHandPos", new Vector3(0, 1, -12)), ("SyneliaPlayerPos", new Vector3(0, 1, -12.5f)) })
 			Scene(tag, tag, null, at);
 		// Veltetra's spawn plate on the player's way.
-		GameObject plate = Scene("VeltetraSpawn", "Untagged", null, new Vector3(0, 0.2f, 2.2f));
+		GameObject plate = TriggerBox("VeltetraSpawn", null, new Vector3(0, 0.2f, 2.2f), new Vector3(6, 0.4f, 1));
 		plate.layer = LayerMask.NameToLayer("Trigger");
-		BoxCollider plateBox = plate.AddComponent<BoxCollider>();
-		plateBox.size = new Vector3(6, 0.4f, 1);
-		plateBox.isTrigger = true;
 		plate.AddComponent<TriggerEventHandler>().ThisTriggerID = TriggerID.VeltetraSpawn;
 		GameObject[] enemies = { Enemy(EnemyTypeID.jude, new Vector3(0, 0, 4)), Enemy(EnemyTypeID.veltetra, new Vector3(12, 0, 0)),
 			Enemy(EnemyTypeID.rebeca, new Vector3(-12, 0, 0)), Enemy(EnemyTypeID.synelia, new Vector3(0, 0, -12)) };
@@ -97,6 +94,16 @@ static class Program
 		g.active = false;
 		if (parent != null) g.transform.parent = parent;
 		g.transform.position = position;
+		return g;
+	}
+
+	// An object of the scene with a trigger box of the size.
+	static GameObject TriggerBox(string name, Transform parent, Vector3 position, Vector3 size)
+	{
+		GameObject g = Scene(name, "Untagged", parent, position);
+		BoxCollider box = g.AddComponent<BoxCollider>();
+		box.size = size;
+		box.isTrigger = true;
 		return g;
 	}
 
@@ -194,13 +201,7 @@ static class Program
 		}
 		// Jude's fist, the hitbox of his punch 1.
 		if (type == EnemyTypeID.jude)
-		{
-			GameObject fist = Scene("Fist", "Untagged", e.transform, position + new Vector3(0, 1f, 0.8f));
-			BoxCollider fistBox = fist.AddComponent<BoxCollider>();
-			fistBox.size = new Vector3(0.6f, 0.6f, 1.2f);
-			fistBox.isTrigger = true;
-			fist.AddComponent<EnemyAttackTrigger>().PunchType = PunchID.punch1;
-		}
+			TriggerBox("Fist", e.transform, position + new Vector3(0, 1f, 0.8f), new Vector3(0.6f, 0.6f, 1.2f)).AddComponent<EnemyAttackTrigger>().PunchType = PunchID.punch1;
 		e.AddComponent<EnemyStab>();
 		e.AddComponent<EnemyHealth>();
 		e.AddComponent<EnemyMovement>();
