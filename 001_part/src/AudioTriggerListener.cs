@@ -86,6 +86,16 @@ public class AudioTriggerListener : MonoBehaviour
 	}
 
 	
+	void OnDestroy()
+	{
+		Object[] objects= FindObjectsOfType(typeof(AudioTrigger));
+		foreach(Object b in objects)
+		{
+			AudioTrigger childaudio=b as AudioTrigger;
+			childaudio.AudioEffect-=HandleAudioTrigger_AudioEffect;
+		}
+	}
+	
 	void HandleAudioTrigger_AudioEffect (bool istrigger, bool volumeTrigger, bool lowcuttrigger,bool pitchupTrigger,bool pitchdownTrigger,bool retrigger)
 		{
 
@@ -95,7 +105,7 @@ public class AudioTriggerListener : MonoBehaviour
 		{
 			// oldVolume is the level Update fades back to, while the volume drops straight to
 			// volumeRatio.
-			oldVolume=audio.volume;
+			oldVolume=orgVolume;
 			
 			//adjust either by ratio or percentage
 			audio.volume=volumeRatio;
