@@ -54,6 +54,7 @@ public class DemonDraggingChild : MonoBehaviour
             _t = BlinkTime;
         }
 
+        _canBlink = true;
         transform.GetChild(0).animation.wrapMode = WrapMode.Loop;
         DoorCollider.GetComponent<Door>().Closing += new Door.EventHandlerCloseDoor(DemonDraggingChild_Closing);
     }
