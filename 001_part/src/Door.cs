@@ -254,7 +254,7 @@ public class Door : MonoBehaviour
             // The yaw limits shift with the player's z-distance from the door, 30 degrees per
             // unit.
             _player.GetComponent<MouseLook>().maximumX = MouseMaximumX - (transform.position.z - _player.transform.position.z) * 30;
-            _player.GetComponent<MouseLook>().minimumX = -MouseMinimumX - (transform.position.z - _player.transform.position.z) * 30;
+            _player.GetComponent<MouseLook>().minimumX = MouseMinimumX - (transform.position.z - _player.transform.position.z) * 30;
         }
     }
 

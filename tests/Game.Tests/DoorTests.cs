@@ -99,6 +99,7 @@ namespace Game.Tests
 			Assert.True(door.IsGrabbing());
 			Assert.False(player.GetComponent<MouseLook>().enabled);
 			Assert.False(player.GetComponent<CharacterController>().enabled);
+			Assert.Equal(door.MouseMaximumX - door.MouseMinimumX, player.GetComponent<MouseLook>().maximumX - player.GetComponent<MouseLook>().minimumX, 3);
 			Drag(12);
 			Assert.True(door.IsDoorOpen());
 			Engine.Run(1.5f);
