@@ -35,7 +35,7 @@ public class DoorActivatedSound : MonoBehaviour
         {
             // Set first so that later open events never replay the sound.
             _hasBeenPlayed = true;
-            audio.volume = NewVolume;
+            DoorSound.audio.volume = NewVolume;
             SoundSource.TryPlay(DoorSound.GetComponent<SoundSource>());
         }
     }
