@@ -88,7 +88,7 @@ public class DragPlayer : MonoBehaviour
         _playerRagdollConroll   = _player.GetComponent<PlayerRagdollControll>();
         _characterController    = _player.GetComponent<CharacterController>();
         _playerStatus           = _player.GetComponent<PlayerStatus>();
-        _playerStatus.SetIsBeingDragged(false);
+        _playerStatus.SetIsBeingDragged(true);
         _playerStatus.ToggleControl(false, true, true);
         _playerStatus.PlayNormalIdleAnimation();
         
