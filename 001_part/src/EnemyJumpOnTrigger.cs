@@ -112,7 +112,7 @@ public class EnemyJumpOnTrigger : MonoBehaviour
                 _enemyStatus.Flags[6] = false;              // stop movement
                 _lastStuckOn = true;
             }
-            else
+            else if (!_enemyStatus.Flags[40])
             {
                 _lastStuckOn = false;
             }
