@@ -310,8 +310,8 @@ public class EnemyRandomWalk : MonoBehaviour
                     swapped = false;
                     for (int i = 1; i < n; i++)
                     {
-                        // This branch compares y, not x as the xPositive branch does.
-                        if (_oneSideWayPoints[id][i - 1].position.y > _oneSideWayPoints[id][i].position.y)
+                        // This branch compares x, as the xPositive branch does.
+                        if (_oneSideWayPoints[id][i - 1].position.x > _oneSideWayPoints[id][i].position.x)
                         {
                             wayPoint = _oneSideWayPoints[id][i - 1];
                             _oneSideWayPoints[id][i - 1] = _oneSideWayPoints[id][i];
