@@ -105,8 +105,7 @@ public class EnemyStatus : MonoBehaviour
 		if(playerObj != null)
 		{
 			_player = playerObj.transform;
-			// Player height is captured once here; UnlockPlayerControls later uses it so the
-			// player only turns around the vertical axis when facing this enemy.
+			// Player height is captured once here.
 			_originalPlayerY = _player.position.y;
 		}
 		
@@ -435,9 +434,9 @@ public class EnemyStatus : MonoBehaviour
 			Flags[(int)EnemyFlags.grabStab] = false;
 			_unlockedPlayerControls = true;
 			Vector3 p = transform.position;
-			// The player looks at this enemy at the player's own original height, so only its yaw
+			// The player looks at this enemy at the player's own current height, so only its yaw
 			// changes.
-			p.y = _originalPlayerY;
+			p.y = _player.position.y;
 			_player.LookAt(p);
 			_enemyActions.UnlockPlayerControls();
 		}
