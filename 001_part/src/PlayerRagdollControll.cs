@@ -54,14 +54,14 @@ public class PlayerRagdollControll : MonoBehaviour {
 	}
 
 	public void SetGetUpState(bool state){
-		_getUpInstantly = false;
+		_getUpInstantly = state;
 	}
 	public void KnockDown(Vector3 direction, float force, Transform respawnPoint, bool onlyPush){
 		_respawnPoint = respawnPoint;
 		_onlyPush = onlyPush;
-		// Ignored while getting up or standing, so a knock-down cannot stack on one already in
-		// progress.
-		if (NormalBodyPlayer != null && !_thisPlayerStatus.IsStanding() && !_thisPlayerStatus.IsGettingUp()){
+		// Ignored while a ragdoll is down, getting up or standing, so a knock-down cannot stack on
+		// one already in progress.
+		if (NormalBodyPlayer != null && _ragdollObj == null && !_thisPlayerStatus.IsStanding() && !_thisPlayerStatus.IsGettingUp()){
 			
 			GetComponent<PlayerStatus>().ToggleControl(false, true, false);
 			Vector3 p = transform.position;

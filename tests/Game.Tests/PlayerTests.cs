@@ -449,6 +449,18 @@ namespace Game.Tests
 			Assert.Equal(respawn.transform.position, player.transform.position);
 			Assert.Equal(joint.transform, cam.transform.parent);
 			Assert.True(skin.enabled);
+
+			// Held down, a further hit spawns no second ragdoll; let go, she gets up and none is left.
+			var control = player.GetComponent<PlayerRagdollControll>();
+			control.SetGetUpState(false);
+			hit();
+			Engine.Run(0.5f);
+			hit();
+			Engine.Frame();
+			Assert.Single(GameObject.FindGameObjectsWithTag("RagdollHead"));
+			control.SetGetUpState(true);
+			Engine.Run(10, until: () => controller.enabled);
+			Assert.Null(GameObject.FindGameObjectWithTag("RagdollHead"));
 		}
 
 		// Job 7: the safety zones.
