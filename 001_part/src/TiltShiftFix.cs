@@ -51,7 +51,7 @@ public class TiltShiftFix : MonoBehaviour {
 								t.gameObject.GetComponent<MeshRenderer>().enabled = false;
 						}else{
 							if(!t.gameObject.GetComponent<MeshRenderer>().enabled)
-								if(t.parent.gameObject.active)
+								if(t.parent == null || t.parent.gameObject.active)
 									t.gameObject.GetComponent<MeshRenderer>().enabled = true;
 						}
 					}

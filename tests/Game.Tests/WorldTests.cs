@@ -584,6 +584,13 @@ namespace Game.Tests
 			tilt.enabled = true;
 			Engine.Frame();
 			Assert.Equal((false, true, false), (near.enabled, far.enabled, seatMesh.enabled));
+
+			// The group's own mesh, at the top of the scene, shows again once the camera is far from it.
+			var sign = group.gameObject.AddComponent<MeshRenderer>();
+			sign.enabled = false;
+			cam.transform.position = new Vector3(0, 0, -50);
+			Engine.Frame();
+			Assert.True(sign.enabled);
 		}
 
 		// Item 6: culling.
