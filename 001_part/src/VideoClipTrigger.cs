@@ -201,6 +201,8 @@ public class VideoClipTrigger : MonoBehaviour
     {
         if (RelevantObjects[0].GetComponent<EnemyStatus>().EnemyType == EnemyTypeID.rebeca)
         {
+            _player.GetComponent<PlayerStatus>().PlayerDeathEvent -= FirstRespawnEventRebekka;
+            RelevantObjects[0].GetComponent<EnemyStatus>().EnemyTakeDamageEvent -= StabBellyRebekka;
             RelevantObjects[1].GetComponent<VideoClipTrigger>().enabled = true;
             StartCoroutine(DestroyObject());
         }
@@ -210,6 +212,8 @@ public class VideoClipTrigger : MonoBehaviour
 	{
 		if (RelevantObjects[0].GetComponent<EnemyStatus>().EnemyType == EnemyTypeID.rebeca)
 		{
+			_player.GetComponent<PlayerStatus>().PlayerDeathEvent -= SecondRespawnEventRebekka;
+			RelevantObjects[0].GetComponent<EnemyStatus>().EnemyTakeDamageEvent -= HoldNeckStabRebekka;
             RelevantObjects[1].GetComponent<VideoClipTrigger>().enabled = true;
 			StartCoroutine(DestroyObject());
 		}
@@ -219,12 +223,16 @@ public class VideoClipTrigger : MonoBehaviour
     {
         if (RelevantObjects[0].GetComponent<EnemyStatus>().EnemyType == EnemyTypeID.rebeca)
         {
+            _player.GetComponent<PlayerStatus>().PlayerDeathEvent -= ThirdRespawnEventRebekka;
+            RelevantObjects[0].GetComponent<EnemyStatus>().EnemyTakeDamageEvent -= HoldOntoBackStabRebekka;
             StartCoroutine(DestroyObject());
         }
     }
 
     private void VeltetraDamage()
     {
+        _player.GetComponent<PlayerStatus>().PlayerDeathEvent -= RespawnEvent;
+        RelevantObjects[0].GetComponent<EnemyStatus>().EnemyTakeDamageEvent -= VeltetraDamage;
         StartCoroutine(DestroyObject());
     }
 
@@ -237,7 +245,7 @@ public class VideoClipTrigger : MonoBehaviour
 
         // Plays on Veltetra's first and third counted respawn events. The counter is shared with
         // PlayerKnockdown.
-        if (counter == 1 || counter == 3)
+        if (enemyType == EnemyTypeID.veltetra && (counter == 1 || counter == 3))
         {
             StartCoroutine(PlayVideo(2));
         }
@@ -252,6 +260,8 @@ public class VideoClipTrigger : MonoBehaviour
     {
         if (RelevantObjects[0].GetComponent<EnemyStatus>().EnemyType == EnemyTypeID.jude)
         {
+            _player.GetComponent<PlayerStatus>().TakeDamageEvent -= PlayerKnockdown;
+            RelevantObjects[0].GetComponent<EnemyStatus>().IsGrabedEvent -= Jude_IsGrabedEvent;
             StartCoroutine(DestroyObject());
         }
     }
@@ -260,6 +270,7 @@ public class VideoClipTrigger : MonoBehaviour
     {
         if (RelevantObjects[0].GetComponent<EnemyStatus>().EnemyType == EnemyTypeID.synelia)
         {
+            RelevantObjects[0].GetComponent<EnemyStatus>().IsGrabedEvent -= Synelia_IsGrabedEvent;
             StartCoroutine(DestroyObject());
         }
     }
@@ -288,6 +299,8 @@ public class VideoClipTrigger : MonoBehaviour
                 // not start another destroy.
                 RelevantObjects[0].GetComponent<Virgil_Jude>().Grab -=
                     VideoClipTrigger_VirgilJudeGrab;
+                _player.GetComponent<PlayerStatus>().HasGlassEvent -=
+                    VideoClipTrigger_PickedUpGlass;
                 StartCoroutine(DestroyObject());
             }
         }
@@ -300,6 +313,8 @@ public class VideoClipTrigger : MonoBehaviour
 
     private void VideoClipTrigger_HeadGone()
     {
+        RelevantObjects[0].GetComponent<Virgil_Jude>().Grab -=
+            VideoClipTrigger_VirgilJudeGrab;
         RelevantObjects[0].GetComponent<Virgil_Jude>().HeadEvent -=
             VideoClipTrigger_HeadGone;
         StartCoroutine(DestroyObject());

@@ -480,6 +480,26 @@ namespace Game.Tests
 			Assert.False(controller.enabled);
 			Engine.Run(10, until: () => controller.enabled);
 			Assert.Equal(respawn.transform.position, player.transform.position);
+
+			// Veltetra's flashback follows her first kill, and not a later fall.
+			var veltetra = Make("Veltetra").AddComponent<EnemyStatus>();
+			veltetra.EnemyType = EnemyTypeID.veltetra;
+			var flashback = M("Flashback", "HoldOntoBackStabVeltetra").AddComponent<VideoClipTrigger>();
+			flashback.RelevantObjects = new List<GameObject> { veltetra.gameObject };
+			flashback.GlobalScripts = M("GlobalScripts");
+			flashback.GlobalScripts.AddComponent<GUIManager>();
+			flashback.MovieText = new MovieTexture { duration = 1 };
+			flashback.DisablePlayerControl = false;
+			flashback.FlashBackAu = Sound("flashback");
+			Activate(flashback.gameObject, flashback.GlobalScripts);
+			Engine.Frame();
+			status.TakeDamage(Vector3.forward, 0, 100, respawn.transform, false, EnemyTypeID.veltetra);
+			Engine.Run(3, until: () => Playing(flashback.FlashBackAu));
+			Assert.True(Playing(flashback.FlashBackAu));
+			Engine.Run(10, until: () => controller.enabled && !Playing(flashback.FlashBackAu));
+			player.transform.position = new Vector3(0, -10, 0);
+			Engine.Run(3, until: () => Playing(flashback.FlashBackAu));
+			Assert.False(Playing(flashback.FlashBackAu));
 		}
 
 		// Job 7: the ragdoll test scripts.
