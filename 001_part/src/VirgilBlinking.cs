@@ -18,6 +18,8 @@ public class VirgilBlinking : MonoBehaviour {
   bool _isBeingDestroyed = false;
   bool _isInBlink = false;
 
+  int _blinkGen = 0;
+
   bool _canBlinkOut = false;
 
   bool _canBlinkIn = false;
@@ -103,10 +105,13 @@ public class VirgilBlinking : MonoBehaviour {
   {
     // A blink always ends visible, so between blinks the enemy is shown.
     _isInBlink = true;
+    int gen = _blinkGen;
 
     yield return new WaitForSeconds(visible);
+    if(gen != _blinkGen) yield break;
     ToggleVisibility(false);
     yield return new WaitForSeconds(invisible);
+    if(gen != _blinkGen) yield break;
     ToggleVisibility(true);
 
     _isInBlink = false;
@@ -186,6 +191,7 @@ public class VirgilBlinking : MonoBehaviour {
   /// </summary>
   public void Reset()
   {
+    _blinkGen++;
     ToggleVisibility(false);
     _t = 0;
     _v = 0;
