@@ -274,6 +274,7 @@ public class Virgil_Veltetra : MonoBehaviour
 		_isRotating = false;
 		_isCrossing = false;
 		_isAttaching = false;
+		t = 0;
 
 		AnimationManager.StopAnimation(VirgilModel.animation);
 		AnimationManager.PlayAnimation(VirgilModel.animation, AnimationType.virgilWaving);

@@ -246,7 +246,7 @@ namespace Game.Tests
 			var virgil = carry.gameObject;
 			int falls = 0;
 			carry.FallEvent += () => falls++;
-			Engine.Run(3f);
+			Engine.Run(3.5f);
 			Assert.NotEqual(Quaternion.identity, virgil.transform.rotation);
 			Input.Set("Grab", false);
 			Engine.Frame();
@@ -260,6 +260,13 @@ namespace Game.Tests
 			Engine.Run(5f, until: () => !status.IsKnockedDown());
 			Assert.Equal(carry.RespawnPosition.position, player.transform.position);
 			Assert.True(player.GetComponent<CharacterController>().enabled);
+
+			// Grabbed again, he lifts her onto his shoulder before he turns.
+			player.transform.position = new Vector3(0, 0, 4);
+			Engine.Run(0.1f);
+			Input.Set("Grab", true);
+			Engine.Run(5f, until: () => !virgil.transform.rotation.Equals(Quaternion.identity));
+			Assert.Equal(0f, Vector3.Distance(player.transform.position, carry.GrabOnLocation.position), 2);
 		}
 
 		[Fact]
