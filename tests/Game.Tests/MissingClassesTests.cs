@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	/// <summary>Issue 6: the classes no file held, each through the script that uses it. Reaching (MoveIKTarget), the
+	/// <summary>The classes no file held, each through the script that uses it. Reaching (MoveIKTarget), the
 	/// knock-down (CameraEffects) and blinding (BlurEffect, InvertColors) are in PlayerTests; the cutscene's terrain
 	/// manager (TerrainHellMovement as TerrainMovement) in FrontEndTests.</summary>
 	public class MissingClassesTests : Scene

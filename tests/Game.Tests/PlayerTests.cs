@@ -131,7 +131,7 @@ namespace Game.Tests
 			made.Clear();
 		}
 
-		// Job 1: input to player events, ToggleControl, Escape.
+		// Input to player events, ToggleControl, Escape.
 		[Fact]
 		public void InputBecomesHerEventsWhileSheHasControlAndEscapeQuits()
 		{
@@ -181,7 +181,7 @@ namespace Game.Tests
 			Assert.True(Application.quitCalled);
 		}
 
-		// Job 2: mouse look and the head joint.
+		// Mouse look and the head joint.
 		[Fact]
 		public void TheMouseTurnsHerAndPitchesTheCameraWithinItsLimits()
 		{
@@ -206,7 +206,7 @@ namespace Game.Tests
 			Assert.Equal(40, Quaternion.Angle(player.transform.rotation, joint.transform.rotation), 1);
 		}
 
-		// Job 3: reaching.
+		// Reaching.
 		[Fact]
 		public void HerArmReachesForAKnobAndLetsGo()
 		{
@@ -237,7 +237,7 @@ namespace Game.Tests
 			Assert.True(anim.IsPlaying("Mother_Hold_Door"));
 		}
 
-		// Job 4: the glass shard.
+		// The glass shard.
 		[Fact]
 		public void StabbingByTheShardPicksItUpIntoTheStabbingHandAndThenStabs()
 		{
@@ -278,7 +278,7 @@ namespace Game.Tests
 			Assert.Contains(Stabs, anim.IsPlaying);
 		}
 
-		// Job 5: blinding.
+		// Blinding.
 		[Fact]
 		public void StabbingHerEyesInTheAllowedZoneBlindsHer()
 		{
@@ -322,7 +322,7 @@ namespace Game.Tests
 			Assert.True(player.GetComponent<MouseLook>().enabled);
 		}
 
-		// Job 6: breath.
+		// Breath.
 		[Fact]
 		public void HerBreathFollowsWalkingAndIdling()
 		{
@@ -354,7 +354,7 @@ namespace Game.Tests
 			Assert.Equal(0.01f, Level(lungs), 4);
 		}
 
-		// Job 6: footsteps by ground.
+		// Footsteps by ground.
 		[Fact]
 		public void AFootstepSoundsOfTheGroundSheStandsOn()
 		{
@@ -375,7 +375,7 @@ namespace Game.Tests
 			Assert.False(Playing(events.forest));
 		}
 
-		// Job 6: the footstep test scripts.
+		// The footstep test scripts.
 		[Fact]
 		public void TheFootstepTestScriptsStepOnKeysAndOverTheGroundAndBridge()
 		{
@@ -404,7 +404,7 @@ namespace Game.Tests
 			Assert.Contains(steps.clip, collider.fsBridge);
 		}
 
-		// Job 7: damage, knock-down, death and respawn.
+		// Damage, knock-down, death and respawn.
 		[Fact]
 		public void HitsKnockHerDownSheGetsUpAndTheThirdKillsHerAndSheRespawns()
 		{
@@ -463,7 +463,7 @@ namespace Game.Tests
 			Assert.Null(GameObject.FindGameObjectWithTag("RagdollHead"));
 		}
 
-		// Job 7: the safety zones.
+		// The safety zones.
 		[Fact]
 		public void FallingIntoASafetyZoneKillsHerAndSheRespawnsAtItsPoint()
 		{
@@ -502,7 +502,7 @@ namespace Game.Tests
 			Assert.False(Playing(flashback.FlashBackAu));
 		}
 
-		// Job 7: the ragdoll test scripts.
+		// The ragdoll test scripts.
 		[Fact]
 		public void TheRagdollTestScriptsKnockHerDownAndPushABody()
 		{
@@ -524,7 +524,7 @@ namespace Game.Tests
 			Assert.False(hurt);
 		}
 
-		// Job 8: TestingOnly.
+		// TestingOnly.
 		[Fact]
 		public void TestingOnlyStartsHerAtTheChosenPointWithTheShardBlindAndInHell()
 		{
@@ -556,7 +556,7 @@ namespace Game.Tests
 			Assert.True(cam.GetComponent<InvertColors>().enabled);
 		}
 
-		// Job 8: the rigid-body controller.
+		// The rigid-body controller.
 		[Fact]
 		public void TheRigidBodyControllerWalksTheBodyWithTheMovementAxes()
 		{

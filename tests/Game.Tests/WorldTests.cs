@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	/// <summary>Issue 11, items 4-7: sound, the train ride and hell, lighting, culling and blinking, editor helpers.</summary>
+	/// <summary>Sound, the train ride and hell, lighting, culling and blinking, editor helpers.</summary>
 	public class WorldTests : Scene
 	{
 		readonly List<GameObject> made = new List<GameObject>();
@@ -54,7 +54,7 @@ namespace Game.Tests
 
 		static void Tap(string button) { Input.Set(button, true); Engine.Frame(0.05f); Input.Set(button, false); }
 
-		// Item 4: the audio engine.
+		// The audio engine.
 		[Fact]
 		public void ASoundSourcePlaysTheNextOfItsSourcesAtARandomPitchAfterEachDelay()
 		{
@@ -101,7 +101,7 @@ namespace Game.Tests
 			Assert.Equal(new[] { 0, 1, 2 }, picks.OrderBy(i => i));
 		}
 
-		// Item 4: ducking.
+		// Ducking.
 		[Fact]
 		public void ATriggeredSoundDucksTheListenersAndTheyComeBackOverTheirRelease()
 		{
@@ -135,7 +135,7 @@ namespace Game.Tests
 			Assert.True(pitches.Zip(pitches.Skip(1), (a, b) => b <= a).All(x => x), "the pitch comes back without swinging");
 		}
 
-		// Item 4: scream zones.
+		// Scream zones.
 		[Fact]
 		public void AScreamZoneSpawnsScreamsWhileThePlayerIsInIt()
 		{
@@ -181,7 +181,7 @@ namespace Game.Tests
 			}
 		}
 
-		// Item 4: the low-pass button.
+		// The low-pass button.
 		[Fact]
 		public void TheLowPassCutoffDropsWhileItsButtonIsHeldAndRisesBackAfter()
 		{
@@ -207,7 +207,7 @@ namespace Game.Tests
 			Assert.InRange(filter.cutoffFrequency, 4500, 5000);
 		}
 
-		// Item 4: the level meter.
+		// The level meter.
 		[Fact]
 		public void TheAudioMeterReadsTheLevelOfWhatPlaysInDecibels()
 		{
@@ -224,7 +224,7 @@ namespace Game.Tests
 			Assert.Equal(-26.02f, meter.dbValue, 2);
 		}
 
-		// Item 5: the train ride.
+		// The train ride.
 		[Fact]
 		public void TheLandscapeLoopsThroughTheTunnelUntilTheHellTriggerThenComesOutOfIt()
 		{
@@ -287,7 +287,7 @@ namespace Game.Tests
 		}
 
 
-		// Item 5: the tracks.
+		// The tracks.
 		[Fact]
 		public void TrackPiecesScrollAndJumpBackThreeLengthsPastTheirRun()
 		{
@@ -343,7 +343,7 @@ namespace Game.Tests
 			Assert.Equal(-0.2f * Mathf.Rad2Deg, yaw(), 0);
 		}
 
-		// Item 5: comets.
+		// Comets.
 		[Fact]
 		public void CometsSpawnInTheirAreaFallAndStopEmitting()
 		{
@@ -383,7 +383,7 @@ namespace Game.Tests
 			Assert.InRange(offAxis.Max(), 15f, 25.01f);
 		}
 
-		// Item 5: scenery.
+		// Scenery.
 		[Fact]
 		public void ASignDriftsAsideEachFrameAndIsRemovedAfterItsTime()
 		{
@@ -479,7 +479,7 @@ namespace Game.Tests
 		}
 
 
-		// Item 6: the tunnel triggers.
+		// The tunnel triggers.
 		[Fact]
 		public void TriggersOnTheWayChangeTheTunnelLightsTheForestLightsAndTheFarPlane()
 		{
@@ -559,7 +559,7 @@ namespace Game.Tests
 			Assert.Equal((3, 5), (wall.lightmapIndex, floor.lightmapIndex));
 		}
 
-		// Item 6: tilt-shift.
+		// Tilt-shift.
 		[Fact]
 		public void WhileTiltShiftIsOnOnlyTheMeshesNearTheCameraAreHidden()
 		{
@@ -593,7 +593,7 @@ namespace Game.Tests
 			Assert.True(sign.enabled);
 		}
 
-		// Item 6: culling.
+		// Culling.
 		[Fact]
 		public void CullingAreasAroundTheCameraShowOrHideTheirGroups()
 		{
@@ -628,7 +628,7 @@ namespace Game.Tests
 			return area;
 		}
 
-		// Item 6: blinking.
+		// Blinking.
 		[Fact]
 		public void AHeadBlinksOutAfterItsDelayThenIsRemoved()
 		{
@@ -698,7 +698,7 @@ namespace Game.Tests
 			Assert.False(procam.active);
 		}
 
-		// Item 7: gizmos.
+		// Gizmos.
 		[Fact]
 		public void TheEditorGizmosFollowTheirObjectsAndTheCubeNeedsTheEditor()
 		{
