@@ -1,4 +1,4 @@
-// Replaces the Behave runtime: the Behave.Engine namespace, which BTBehaviourLibraryC0T2.5.cs imports and uses nothing from.
+// Replaces the Behave runtime: the Behave.Engine namespace, which BTBehaviourLibraryC0T2.ShortResetAndPropertyTickForward.cs imports and uses nothing from.
 namespace Behave.Engine
 {
 	// Another assembly sees a namespace only when it holds a type.

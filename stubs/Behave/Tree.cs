@@ -18,7 +18,7 @@ namespace Behave.Runtime
 		int SelectTopPriority(Tree sender, params int[] IDs);
 	}
 
-	// Named only by a using alias (BTBehaviourLibraryC0T2.4.cs).
+	// Named only by a using alias (BTBehaviourLibraryC0T2.ShortInitAndTickForward.cs).
 	public class Action { }
 
 	public abstract class Tree

@@ -2,7 +2,7 @@ using Behave.Runtime;
 
 public partial class BTBehaviourLibraryC0T0 : Tree
 {
-    // The parts of the class that C0T0.cs to C0T0.4.cs use but that were not in the sources: fields,
+    // The parts of the class that the other pieces use but that were not in the sources: fields,
     // constructors, properties, Tick and Reset, ResetAgent and the forward setters, patterned on
     // the sibling trees C0T1, C0T2 and C0T3. Actions 1 to 28 are the ids of BLBehaviourLibrary.ActionType.
     private float lastTickTime;
@@ -129,7 +129,7 @@ public partial class BTBehaviourLibraryC0T0 : Tree
         if (m_DidRegisterDebug) Debugging.Update(this);
     }
 
-    // The root is the selector Tick8 (BTBehaviourLibraryC0T0.6.cs).
+    // The root is the selector Tick8 (BTBehaviourLibraryC0T0.Nodes0To19.cs).
     public override BehaveResult Tick(IAgent agent, Tree sender, object data)
     {
         activeContext = (BLBehaviourLibrary.ContextType)sender.ActiveContext;
