@@ -1,5 +1,0 @@
-using Behave.Runtime;
-
-public partial class BLBehaviourLibrary : IBehaveAsset
-{
-}
