@@ -151,7 +151,7 @@ namespace Game.Tests
 				s.enabled = false;
 				spawners.Add(s);
 			}
-			var zone = Zone("Scream zone", Vector3.zero, 4).AddComponent<AudioTrigger_renamed>();
+			var zone = Zone("Scream zone", Vector3.zero, 4).AddComponent<ScreamingSoundsTrigger>();
 			zone.ScreamSoundsSpawner = spawners[0].gameObject;
 			zone.ScreamSoundsSpawner2 = spawners[1].gameObject;
 			Go();

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class AudioTrigger_renamed : MonoBehaviour {
+public class ScreamingSoundsTrigger : MonoBehaviour {
 
     public GameObject ScreamSoundsSpawner;
     public GameObject ScreamSoundsSpawner2;   
