@@ -253,35 +253,35 @@ namespace Game.Tests
 		{
 			var trigger = Make("DoorCloseAndTrain", "Untagged", null, new Vector3(0, 1, 0));
 			var box = trigger.AddComponent<BoxCollider>(); box.isTrigger = true; box.size = new Vector3(2, 2, 2);
-			var job = trigger.AddComponent<DoorCloseAndTrain>();
+			var doorAndTrain = trigger.AddComponent<DoorCloseAndTrain>();
 			MeshRenderer seat = Mesh("Seats", trigger.transform), wagon = Mesh("Wagon"), extra = Mesh("Lamp"), window = Mesh("Window");
 			MeshRenderer dummy = Mesh("DummyTrainBody", Make("DummyTrain").transform);
-			job.DoorObject = Make("TrainDoor", "Untagged", null, new Vector3(0, 1, 3));
-			job.deleteInRuntime = new[] { "Seats" }; job.TrainToDelete = wagon.gameObject; job.AdditionalDelete = new[] { extra.gameObject };
-			job.doorWindow = window.gameObject; job.dummyTrain = dummy.transform.parent.gameObject; job.newTrainPosition = new Vector3(20, 0, 5);
-			job.vanishMaterial = new Material(Shader.Find("Transparent/Diffuse")) { color = Color.white };
-			job.splitting = Sound("Split", 10); job.trainDisp = Sound("Away", 10); job.trainDisappear = Sound("Gone", 10);
+			doorAndTrain.DoorObject = Make("TrainDoor", "Untagged", null, new Vector3(0, 1, 3));
+			doorAndTrain.deleteInRuntime = new[] { "Seats" }; doorAndTrain.TrainToDelete = wagon.gameObject; doorAndTrain.AdditionalDelete = new[] { extra.gameObject };
+			doorAndTrain.doorWindow = window.gameObject; doorAndTrain.dummyTrain = dummy.transform.parent.gameObject; doorAndTrain.newTrainPosition = new Vector3(20, 0, 5);
+			doorAndTrain.vanishMaterial = new Material(Shader.Find("Transparent/Diffuse")) { color = Color.white };
+			doorAndTrain.splitting = Sound("Split", 10); doorAndTrain.trainDisp = Sound("Away", 10); doorAndTrain.trainDisappear = Sound("Gone", 10);
 			var player = Make("Player", "Player", null, new Vector3(0, 1, -5));
 			player.AddComponent<CharacterController>();
-			Activate(trigger, job.DoorObject, dummy.transform.parent.gameObject, player);
+			Activate(trigger, doorAndTrain.DoorObject, dummy.transform.parent.gameObject, player);
 			Engine.Run(0.5f);
 			Assert.True(seat.enabled && wagon.enabled && window.enabled);
 
 			player.transform.position = new Vector3(0, 1, 0);
 			Engine.Run(0.5f);
 			Assert.False(seat.enabled || wagon.enabled || extra.enabled || window.enabled);
-			Assert.Equal(3f - job.CloseAmount, job.DoorObject.transform.position.z, 4);
-			Assert.True(Playing(job.splitting));
+			Assert.Equal(3f - doorAndTrain.CloseAmount, doorAndTrain.DoorObject.transform.position.z, 4);
+			Assert.True(Playing(doorAndTrain.splitting));
 			Engine.Run(1.9f);
-			Assert.True(Playing(job.trainDisp));
-			Assert.True(job.dummyTrain.transform.position.x < 20 - 6);
+			Assert.True(Playing(doorAndTrain.trainDisp));
+			Assert.True(doorAndTrain.dummyTrain.transform.position.x < 20 - 6);
 			Engine.Run(2.6f);
 			Assert.InRange(dummy.sharedMaterial.color.a, 0.01f, 0.9f);
 			Engine.Run(1);
 			Assert.False(dummy.enabled);
 			Assert.True(window.enabled);
-			Assert.True(Playing(job.trainDisappear));
-			Assert.Equal(1f, job.vanishMaterial.color.a);
+			Assert.True(Playing(doorAndTrain.trainDisappear));
+			Assert.Equal(1f, doorAndTrain.vanishMaterial.color.a);
 		}
 
 		// Virgil's subtitles as the scene holds them: a TextMesh under the speaker, named for him.
