@@ -74,7 +74,6 @@ public class EnemyStatus : MonoBehaviour
 	private bool _isClimbedOn,
 					 _unlockedPlayerControls = true;
 	private Animation _thisAnimation, _ghostAnimation;	
-	private float _originalPlayerY;
 	private int _stabed3TimesThrown;
 	private GameObject[] _wall;
 	private bool _moveToDestination, _lastGrabed, _lastJumpedOn;
@@ -105,8 +104,6 @@ public class EnemyStatus : MonoBehaviour
 		if(playerObj != null)
 		{
 			_player = playerObj.transform;
-			// Player height is captured once here.
-			_originalPlayerY = _player.position.y;
 		}
 		
 		#region Init Player Status script
