@@ -241,13 +241,13 @@ public class VideoClipTrigger : MonoBehaviour
         if (enemyType == EnemyTypeID.veltetra)
         {
             counter++;
-        }
 
-        // Plays on Veltetra's first and third counted respawn events. The counter is shared with
-        // PlayerKnockdown.
-        if (enemyType == EnemyTypeID.veltetra && (counter == 1 || counter == 3))
-        {
-            StartCoroutine(PlayVideo(2));
+            // Plays on Veltetra's first and third counted respawn events. The counter is shared with
+            // PlayerKnockdown.
+            if (counter == 1 || counter == 3)
+            {
+                StartCoroutine(PlayVideo(2));
+            }
         }
     }
 
