@@ -310,7 +310,6 @@ public class EnemyRandomWalk : MonoBehaviour
                     swapped = false;
                     for (int i = 1; i < n; i++)
                     {
-                        // This branch compares x, as the xPositive branch does.
                         if (_oneSideWayPoints[id][i - 1].position.x > _oneSideWayPoints[id][i].position.x)
                         {
                             wayPoint = _oneSideWayPoints[id][i - 1];
