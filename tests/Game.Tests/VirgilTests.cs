@@ -443,7 +443,6 @@ namespace Game.Tests
 			demon.AddComponent<BoxCollider>();
 			var drag = demon.AddComponent<DemonDraggingChild>();
 			drag.speedFactor = 2; drag.BlinkTime = 2; drag.DoorCollider = door;
-			drag.TestBlink = true;
 			Make("DemonMesh", parent: demon.transform, position: at).AddComponent<Animation>();
 			wake = Trigger("Wake", at + new Vector3(0, 0, -5), Vector3.one * 2, root.transform);
 			wake.AddComponent<ActivateDraggingDemon>();
@@ -464,7 +463,6 @@ namespace Game.Tests
 			// A "SpecialDrag" one beside it keeps still until the door closes, then blinks for the whole BlinkTime.
 			GameObject specialWake, special = DemonGroup("DemonAndChild 2", new Vector3(10, 0, 0), door, out specialWake);
 			special.tag = "SpecialDrag";
-			special.GetComponent<DemonDraggingChild>().TestBlink = false;  // as in play, without the test switch
 			var mesh = demon.transform.GetChild(0).gameObject;
 			var specialMesh = special.transform.GetChild(0).gameObject;
 			var panel = door.GetComponent<Door>().DoorObject.transform;
