@@ -27,8 +27,7 @@ public class EnemyRandomWalk : MonoBehaviour
     private bool forward = true;
     private SideID _currentSide;
     /// <summary>
-    /// Indexed as [side][slot]; both sides get n / 2 slots, so the rules assume the two sides have
-    /// the same waypoint count.
+    /// Indexed as [side][slot]; each side holds as many slots as it has waypoints.
     /// </summary>
     private Transform[][] _oneSideWayPoints;
 
@@ -64,8 +63,8 @@ public class EnemyRandomWalk : MonoBehaviour
 
         if (allWayPoints != null)
         {
-			// l counts only the waypoints that match this enemy's type. DevideWayPoints gives each
-			// side l / 2 slots, so an odd count or an uneven split overflows one of the arrays.
+			// l counts only the waypoints that match this enemy's type; DevideWayPoints trims each
+			// side to the waypoints it got.
 			DevideWayPoints(allWayPoints, l);
 			SortWayPoints((int)SideID.one);
 			SortWayPoints((int)SideID.other);
@@ -200,7 +199,7 @@ public class EnemyRandomWalk : MonoBehaviour
     /// <summary>
     /// Splits waypoints by which side of the enemy's own position they lie on, on the axis across
     /// the symmetry line. Points exactly level with it go to SideID.other. Any other AxisID value
-    /// leaves both arrays full of nulls.
+    /// leaves both arrays empty.
     /// </summary>
     private void DevideWayPoints(RandomWalkPathPoint[] allWayPoints, int n)
     {
@@ -209,8 +208,8 @@ public class EnemyRandomWalk : MonoBehaviour
         int j = 0;
 
         _oneSideWayPoints = new Transform[2][];
-        _oneSideWayPoints[(int)SideID.one] = new Transform[n / 2];
-        _oneSideWayPoints[(int)SideID.other] = new Transform[n / 2];
+        _oneSideWayPoints[(int)SideID.one] = new Transform[n];
+        _oneSideWayPoints[(int)SideID.other] = new Transform[n];
 
         switch ((int)SymetricalOnAxis)
         {
@@ -275,6 +274,8 @@ public class EnemyRandomWalk : MonoBehaviour
                 }
                 break;
         }
+        System.Array.Resize(ref _oneSideWayPoints[(int)SideID.one], i);
+        System.Array.Resize(ref _oneSideWayPoints[(int)SideID.other], j);
     }
 
     private void SortWayPoints(int id)
@@ -364,7 +365,7 @@ public class EnemyRandomWalk : MonoBehaviour
             // If the start is in the lower half of the sorted list, the enemy walks toward higher
             // indices, otherwise toward lower. For example, with 6 per side, index 2 goes forward
             // and index 3 goes back.
-            if (_currentWayPoint < (_oneSideWayPoints[1].Length / 2))
+            if (_currentWayPoint < (_oneSideWayPoints[(int)_currentSide].Length / 2))
             {
                 forward = true;
             }
@@ -384,8 +385,8 @@ public class EnemyRandomWalk : MonoBehaviour
     private void FindClosesWayPoint(int id)
     {
         float distMag = 0f;
-        // This seeds the search with slot 0's distance, but _currentWayPoint is only written when
-        // a closer point turns up. If slot 0 is nearest, the index left from earlier stays.
+        // Seeds the search with slot 0, so slot 0 stands unless a closer point turns up.
+        _currentWayPoint = 0;
         distMag = Mathf.Abs(Vector3.Magnitude(transform.position - _oneSideWayPoints[id][0].position));
         float temp = distMag;
 
@@ -437,14 +438,14 @@ public class EnemyRandomWalk : MonoBehaviour
 
         int _newTargetWayPoint = _currentWayPoint + r;
 
-        // A step past either end is clamped to that end and turns the walk around. For example,
-        // with 5 slots, index 3 plus 2 clamps to 4 and reverses.
-        if (_newTargetWayPoint < 0 || _newTargetWayPoint > (_oneSideWayPoints[0].Length - 1))
+        // A step past either end of the new side is clamped to that end and turns the walk around.
+        // For example, with 5 slots, index 3 plus 2 clamps to 4 and reverses.
+        if (_newTargetWayPoint < 0 || _newTargetWayPoint > (_oneSideWayPoints[(int)_currentSide].Length - 1))
         {
             if (_newTargetWayPoint < 0)
                 _newTargetWayPoint = 0;
             else
-                _newTargetWayPoint = _oneSideWayPoints[0].Length - 1;
+                _newTargetWayPoint = _oneSideWayPoints[(int)_currentSide].Length - 1;
 
             forward = !forward;
         }

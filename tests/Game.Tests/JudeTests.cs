@@ -62,6 +62,16 @@ namespace Game.Tests
 			Assert.True(Playing(status.AnimationObject, AnimationType.judeIdle));
 			// He reached the path points of both sides (within DistanceToWaypoint of z = 4 and z = -4).
 			Assert.True(maxZ > 3f && minZ < -3f, "z went from " + minZ + " to " + maxZ);
+
+			// A seventh point, on the z > 0 side: four against three, and he still crosses between them.
+			Assert.Empty(Engine.exceptions);
+			Engine.Reset();
+			Scene(new Vector3(0, 0, -20));
+			PathPoints(EnemyTypeID.jude, new Vector3(12, 0, 4));
+			Wake();
+			minZ = maxZ = 0;
+			Engine.Run(20f, until: () => { minZ = Mathf.Min(minZ, jude.transform.position.z); maxZ = Mathf.Max(maxZ, jude.transform.position.z); return false; });
+			Assert.True(maxZ > 3f && minZ < -3f, "z went from " + minZ + " to " + maxZ);
 		}
 
 		[Fact]
